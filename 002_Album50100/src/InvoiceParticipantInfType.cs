@@ -1,0 +1,43 @@
+using System.Collections.ObjectModel;
+namespace Album_5_0_10_0 {
+    using System.Xml.Serialization;
+
+
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:Information:CommercialFinanceDocuments:Invoice:5.0.10")]
+    [System.ComponentModel.DescriptionAttribute("Сведения об участниках сделки по  купли-продажи (продавец или покупатель)")]
+    public partial class InvoiceParticipantInfType : InvoiceParticipantType {
+        
+        private System.Collections.ObjectModel.ObservableCollection<PaymentRequisitionsType> paymentRequisitionsField;
+        
+        private AddressType postalAddressField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PaymentRequisitions")]
+        [System.ComponentModel.DescriptionAttribute("Платежные реквизиты организации")]
+        public System.Collections.ObjectModel.ObservableCollection<PaymentRequisitionsType> PaymentRequisitions {
+            get {
+                return this.paymentRequisitionsField;
+            }
+            set {
+                this.paymentRequisitionsField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Описание адреса участника (адрес доставки почтовой корреспонденции)")]
+        public AddressType PostalAddress {
+            get {
+                return this.postalAddressField;
+            }
+            set {
+                this.postalAddressField = value;
+            }
+        }
+    }
+}

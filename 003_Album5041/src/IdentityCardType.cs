@@ -1,0 +1,149 @@
+namespace Album_5_0_4_1
+{
+
+    /// <remarks/>
+    ///
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:customs.ru:CommonAggregateTypes:5.0.3")]
+    [System.ComponentModel.Description("Документ, удостоверяющий личность")]
+    public partial class IdentityCardType
+    {
+
+        private string identityCardCodeField;
+
+        private string identityCardNameField;
+
+        private string identityCardSeriesField;
+
+        private string identityCardNumberField;
+
+        private string rBIdentificationNumberField;
+
+        private System.DateTime identityCardDateField;
+
+        private bool identityCardDateFieldSpecified;
+
+        private string organizationNameField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "token")]
+        [System.ComponentModel.Description("Код вида документа, удостоверяющего личность.  для РФ")]
+        public string IdentityCardCode
+        {
+            get
+            {
+                return this.identityCardCodeField;
+            }
+            set
+            {
+                this.identityCardCodeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "token")]
+        [System.ComponentModel.Description("Краткое наименование документа удостоверяющего личность. ")]
+        public string IdentityCardName
+        {
+            get
+            {
+                return this.identityCardNameField;
+            }
+            set
+            {
+                this.identityCardNameField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "token")]
+        [System.ComponentModel.Description("Серия документа, удостоверяющего личность.")]
+        public string IdentityCardSeries
+        {
+            get
+            {
+                return this.identityCardSeriesField;
+            }
+            set
+            {
+                this.identityCardSeriesField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "token")]
+        [System.ComponentModel.Description("Номер документа, удостоверяющего личность")]
+        public string IdentityCardNumber
+        {
+            get
+            {
+                return this.identityCardNumberField;
+            }
+            set
+            {
+                this.identityCardNumberField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "token")]
+        [System.ComponentModel.Description("Идентификационный номер физического лица")]
+        public string RBIdentificationNumber
+        {
+            get
+            {
+                return this.rBIdentificationNumberField;
+            }
+            set
+            {
+                this.rBIdentificationNumberField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "date")]
+        [System.ComponentModel.Description("Дата выдачи документа, удостоверяющего личность.")]
+        public System.DateTime IdentityCardDate
+        {
+            get
+            {
+                return this.identityCardDateField;
+            }
+            set
+            {
+                this.identityCardDateField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IdentityCardDateSpecified
+        {
+            get
+            {
+                return this.identityCardDateFieldSpecified;
+            }
+            set
+            {
+                this.identityCardDateFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.Description("Наименование организации, выдавшей документ")]
+        public string OrganizationName
+        {
+            get
+            {
+                return this.organizationNameField;
+            }
+            set
+            {
+                this.organizationNameField = value;
+            }
+        }
+    }
+}

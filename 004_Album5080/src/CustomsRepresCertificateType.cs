@@ -1,0 +1,27 @@
+namespace Album_5_0_8_0 {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:Information:CustomsDocuments:ESADout_CU:5.0.7")]
+    [System.ComponentModel.DescriptionAttribute("Документ, свидетельствующий о включении лица  в Реестр таможенных представителей." +
+        " ")]
+    public partial class CustomsRepresCertificateType : DocumentBaseType {
+        
+        private string documentModeCodeField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.DescriptionAttribute("Тип документа:2 - свидетельство таможенного  представителя (брокера ); 3 - сви" +
+            "детельство таможенного представителя.")]
+        public string DocumentModeCode {
+            get {
+                return this.documentModeCodeField;
+            }
+            set {
+                this.documentModeCodeField = value;
+            }
+        }
+    }
+}

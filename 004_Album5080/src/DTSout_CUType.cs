@@ -1,0 +1,340 @@
+namespace Album_5_0_8_0
+{
+    using System;
+    using System.Xml.Serialization;
+    using System.Collections.ObjectModel;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.ComponentModel.DescriptionAttribute("Электронная копия ДТС. ")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:Information:CustomsDocuments:DTSout_CU:5.0.7")]
+    [System.Xml.Serialization.XmlRootAttribute("DTSout_CU", Namespace="urn:customs.ru:Information:CustomsDocuments:DTSout_CU:5.0.7", IsNullable=false)]
+    public class DTSout_CUType: BaseDocType {
+        
+        private string additionalSheetNumberField;
+        
+        private string gTDDocumentIDField;
+        
+        private DateTime currencyDateField;
+        
+        private string currencyCodeField;
+        
+        private decimal currencyRateField;
+        
+        private string electronicDocumentSignField;
+        
+        private string currencyQuantityField;
+        
+        private decimal formDTSField;
+        
+        private string customsCostMethodCodeField;
+        
+        private string baseMethodCodeField;
+        
+        private CUOrganizationType dTSoutSellerField;
+        
+        private CUOrganizationType dTSoutBuyerField;
+        
+        private ObservableCollection<DTSPresentedDocumentsType> dTSInvoiceDocumentsField;
+        
+        private DTSBuyerSellerDependenceType dTSBuyerSellerDependenceField;
+        
+        private DTSSellingLimitationType dTSSellingLimitationField;
+        
+        private DTSAdditionalPaymentsType dTSAdditionalPaymentsField;
+        
+        private ObservableCollection<GoodsCustomsCostType> dTSout_CUGoodsCustomsCostField;
+        
+        private GTDIDType gTDNumberField;
+        
+        private DTSout_CUFilledPersonType dTSout_CUFilledPersonField;
+        
+        private CUOrganizationType dTSoutDeclarantField;
+        
+        private ObservableCollection<DeliveryTermsType> deliveryTermsField;
+        
+        private ObservableCollection<string> reasonApplyMethodField;
+        
+        private string documentModeIDField;
+        
+        public DTSout_CUType() {
+            this.documentModeIDField = "1006112E";
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Количество дополнительных листов.")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string AdditionalSheetNumber {
+            get {
+                return this.additionalSheetNumberField;
+            }
+            set {
+                this.additionalSheetNumberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Уникальный идентификатор ДТ. " +
+            " Используется для привязки к ДТ при представлении ДТС.")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string GTDDocumentID {
+            get {
+                return this.gTDDocumentIDField;
+            }
+            set {
+                this.gTDDocumentIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Дата применения курса валюты.")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public DateTime CurrencyDate {
+            get {
+                return this.currencyDateField;
+            }
+            set {
+                this.currencyDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.DescriptionAttribute("Буквенный код национальной валюты в соответствии с Классификатором валют.")]
+        public string CurrencyCode {
+            get {
+                return this.currencyCodeField;
+            }
+            set {
+                this.currencyCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Курс доллара США к национальной валюте")]
+        public decimal CurrencyRate {
+            get {
+                return this.currencyRateField;
+            }
+            set {
+                this.currencyRateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Признак использования ДТС в форме электронного документа. ЭД.")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string ElectronicDocumentSign {
+            get {
+                return this.electronicDocumentSignField;
+            }
+            set {
+                this.electronicDocumentSignField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Количество единиц валюты, для которой указан курс для РБ")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string CurrencyQuantity {
+            get {
+                return this.currencyQuantityField;
+            }
+            set {
+                this.currencyQuantityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Форма ДТС: 1 - ДТС-1; 2 - ДТС-2")]
+        public decimal FormDTS {
+            get {
+                return this.formDTSField;
+            }
+            set {
+                this.formDTSField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Номер метода (заполняется в соответствии с классификатором методов определения таможенн" +
+            "ой стоимости товаров, помещаемых под таможенные режимы, применяемые к ввозимым " +
+            "и вывозимым товарам. В случае применения разных методов, указывается \"*\"-разные)" +
+            "")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string CustomsCostMethodCode {
+            get {
+                return this.customsCostMethodCodeField;
+            }
+            set {
+                this.customsCostMethodCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Номер базового метода " +
+            " (заполняется при определении таможенной стоимости по методам 6)")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string BaseMethodCode {
+            get {
+                return this.baseMethodCodeField;
+            }
+            set {
+                this.baseMethodCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Сведения о продавце.гр 1")]
+        public CUOrganizationType DTSoutSeller {
+            get {
+                return this.dTSoutSellerField;
+            }
+            set {
+                this.dTSoutSellerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Сведения о покупателе.гр 2а")]
+        public CUOrganizationType DTSoutBuyer {
+            get {
+                return this.dTSoutBuyerField;
+            }
+            set {
+                this.dTSoutBuyerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("DTSInvoiceDocuments")]
+        [System.ComponentModel.DescriptionAttribute("Сведения о документах. ДТС-1, гр. 4,5.6; ДТС-2, гр. 4,5,8")]
+        public ObservableCollection<DTSPresentedDocumentsType> DTSInvoiceDocuments {
+            get {
+                return this.dTSInvoiceDocumentsField;
+            }
+            set {
+                this.dTSInvoiceDocumentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Взаимосвязь между покупателем и продавцом. ДТС-1, гр.7.")]
+        public DTSBuyerSellerDependenceType DTSBuyerSellerDependence {
+            get {
+                return this.dTSBuyerSellerDependenceField;
+            }
+            set {
+                this.dTSBuyerSellerDependenceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Ограничения на пользование товарами " +
+            " и обязательства при продаже товаров. ДТС-1, гр.8.")]
+        public DTSSellingLimitationType DTSSellingLimitation {
+            get {
+                return this.dTSSellingLimitationField;
+            }
+            set {
+                this.dTSSellingLimitationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Платежи за использование интеллектуальной собственности и условия передачи части доход" +
+            "а продавцу. ДТС-1,  гр.9.")]
+        public DTSAdditionalPaymentsType DTSAdditionalPayments {
+            get {
+                return this.dTSAdditionalPaymentsField;
+            }
+            set {
+                this.dTSAdditionalPaymentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("DTSout_CUGoodsCustomsCost")]
+        [System.ComponentModel.DescriptionAttribute("Составляющие таможенной стоимости по товару.")]
+        public ObservableCollection<GoodsCustomsCostType> DTSout_CUGoodsCustomsCost {
+            get {
+                return this.dTSout_CUGoodsCustomsCostField;
+            }
+            set {
+                this.dTSout_CUGoodsCustomsCostField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Регистрационный номер ДТ. Используется при предоставлении ДТС отдельно от ДТ.")]
+        public GTDIDType GTDNumber {
+            get {
+                return this.gTDNumberField;
+            }
+            set {
+                this.gTDNumberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Дата заполнения и лицо, заполнившее ДТС. ")]
+        public DTSout_CUFilledPersonType DTSout_CUFilledPerson {
+            get {
+                return this.dTSout_CUFilledPersonField;
+            }
+            set {
+                this.dTSout_CUFilledPersonField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Сведения о декларанте.гр 2б")]
+        public CUOrganizationType DTSoutDeclarant {
+            get {
+                return this.dTSoutDeclarantField;
+            }
+            set {
+                this.dTSoutDeclarantField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("DeliveryTerms")]
+        [System.ComponentModel.DescriptionAttribute("Условия поставки товаров.")]
+        public ObservableCollection<DeliveryTermsType> DeliveryTerms {
+            get {
+                return this.deliveryTermsField;
+            }
+            set {
+                this.deliveryTermsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("ReasonDescription", Namespace="urn:customs.ru:CUESADDTSCommonAggregateTypes:5.0.7", IsNullable=false)]
+        [System.ComponentModel.DescriptionAttribute("Причина, по которой предшествующие методы определения стоимости не применимы. ДТС-2 гр" +
+            ". 7.")]
+        public ObservableCollection<string> ReasonApplyMethod {
+            get {
+                return this.reasonApplyMethodField;
+            }
+            set {
+                this.reasonApplyMethodField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string DocumentModeID {
+            get {
+                return this.documentModeIDField;
+            }
+            set {
+                this.documentModeIDField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,1020 @@
+namespace Album_5_11_0_0 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.ComponentModel.DescriptionAttribute("Спецификация к контракту")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:Information:CommercialFinanceDocuments:CommercialFinanceCommonAgreg" +
+        "ateTypesCust:5.10.0")]
+    public class ContractSpecificationType {
+        
+        private string idField;
+        
+        private System.DateTime issueDateField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<SpecificationGoodsExtendedType> specificationGoodsExtendedField;
+        
+        [System.ComponentModel.DescriptionAttribute("Номер документа")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string ID {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Дата составления документа")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime IssueDate {
+            get {
+                return this.issueDateField;
+            }
+            set {
+                this.issueDateField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Описание и дополнительные характеристики товаров из спецификации к контракту")]
+        [System.Xml.Serialization.XmlElementAttribute("SpecificationGoodsExtended")]
+        public System.Collections.ObjectModel.ObservableCollection<SpecificationGoodsExtendedType> SpecificationGoodsExtended {
+            get {
+                return this.specificationGoodsExtendedField;
+            }
+            set {
+                this.specificationGoodsExtendedField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.ComponentModel.DescriptionAttribute("Дополнение (приложение) к контракту")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:Information:CommercialFinanceDocuments:SupplementaryContract" +
+        ":5.10.0")]
+    [System.Xml.Serialization.XmlRootAttribute("SupplementaryContract", Namespace="urn:customs.ru:Information:CommercialFinanceDocuments:SupplementaryContract" +
+        ":5.10.0", IsNullable=false)]
+    public class SupplementaryContractType : BaseDocType {
+
+        private string documentNumberField;
+
+        private System.DateTime issueDateField;
+
+        private bool issueDateFieldSpecified;
+
+        private System.Collections.ObjectModel.ObservableCollection<ContractRegistrationType> contractRegistrationField;
+
+        private ContractDescriptionType contractDescriptionField;
+
+        private System.Collections.ObjectModel.ObservableCollection<ContractDeliveryTermsType> supContractDeliveryTermsField;
+
+        private System.Collections.ObjectModel.ObservableCollection<AddContractSpecificationType> contractSpecificationField;
+
+        private OrganizationWBankType russianPersonField;
+
+        private OrganizationWBankType foreignPersonField;
+
+        private System.Collections.ObjectModel.ObservableCollection<PersonSignatureType> contractSignedPersonField;
+
+        private string documentModeIDField;
+
+        public SupplementaryContractType() {
+            this.documentModeIDField = "1002014E";
+        }
+
+        [System.ComponentModel.DescriptionAttribute("Номер документа")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string DocumentNumber {
+            get {
+                return this.documentNumberField;
+            }
+            set {
+                this.documentNumberField = value;
+            }
+        }
+
+        [System.ComponentModel.DescriptionAttribute("Дата составления документа")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime IssueDate {
+            get {
+                return this.issueDateField;
+            }
+            set {
+                this.issueDateField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IssueDateSpecified {
+            get {
+                return this.issueDateFieldSpecified;
+            }
+            set {
+                this.issueDateFieldSpecified = value;
+            }
+        }
+
+        [System.ComponentModel.DescriptionAttribute("Сведения о регистрации контракта, к которому относится дополнение (дата, номер, место)")]
+        [System.Xml.Serialization.XmlElementAttribute("ContractRegistration")]
+        public System.Collections.ObjectModel.ObservableCollection<ContractRegistrationType> ContractRegistration {
+            get {
+                return this.contractRegistrationField;
+            }
+            set {
+                this.contractRegistrationField = value;
+            }
+        }
+
+        [System.ComponentModel.DescriptionAttribute("Описание условий контракта")]
+        public ContractDescriptionType ContractDescription {
+            get {
+                return this.contractDescriptionField;
+            }
+            set {
+                this.contractDescriptionField = value;
+            }
+        }
+
+        [System.ComponentModel.DescriptionAttribute("Описание условий поставки контракта (или в спецификации к контракту)")]
+        [System.Xml.Serialization.XmlElementAttribute("SupContractDeliveryTerms")]
+        public System.Collections.ObjectModel.ObservableCollection<ContractDeliveryTermsType> SupContractDeliveryTerms {
+            get {
+                return this.supContractDeliveryTermsField;
+            }
+            set {
+                this.supContractDeliveryTermsField = value;
+            }
+        }
+
+        [System.ComponentModel.DescriptionAttribute("Спецификация к дополнению к контракту")]
+        [System.Xml.Serialization.XmlElementAttribute("ContractSpecification")]
+        public System.Collections.ObjectModel.ObservableCollection<AddContractSpecificationType> ContractSpecification {
+            get {
+                return this.contractSpecificationField;
+            }
+            set {
+                this.contractSpecificationField = value;
+            }
+        }
+
+        [System.ComponentModel.DescriptionAttribute("Описание российского контрактодержателя")]
+        public OrganizationWBankType RussianPerson {
+            get {
+                return this.russianPersonField;
+            }
+            set {
+                this.russianPersonField = value;
+            }
+        }
+
+        [System.ComponentModel.DescriptionAttribute("Реквизиты иностранной стороны контракта")]
+        public OrganizationWBankType ForeignPerson {
+            get {
+                return this.foreignPersonField;
+            }
+            set {
+                this.foreignPersonField = value;
+            }
+        }
+
+        [System.ComponentModel.DescriptionAttribute("Лицо, подписавшее документ")]
+        [System.Xml.Serialization.XmlElementAttribute("ContractSignedPerson")]
+        public System.Collections.ObjectModel.ObservableCollection<PersonSignatureType> ContractSignedPerson {
+            get {
+                return this.contractSignedPersonField;
+            }
+            set {
+                this.contractSignedPersonField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string DocumentModeID {
+            get {
+                return this.documentModeIDField;
+            }
+            set {
+                this.documentModeIDField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.ComponentModel.DescriptionAttribute("Описание и дополнительные характеристики товаров из спецификации к контракту")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:Information:CommercialFinanceDocuments:CommercialFinanceCommonAgreg" +
+        "ateTypesCust:5.10.0")]
+    public class SpecificationGoodsExtendedType : SpecificationGoodsType {
+        
+        private AdditionalGoodsDescriptionType additionalGoodsDescriptionField;
+        
+        [System.ComponentModel.DescriptionAttribute("Дополнительные характеристики товаров")]
+        public AdditionalGoodsDescriptionType AdditionalGoodsDescription {
+            get {
+                return this.additionalGoodsDescriptionField;
+            }
+            set {
+                this.additionalGoodsDescriptionField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SpecificationGoodsExtendedType))]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.ComponentModel.DescriptionAttribute("Описание товаров из спецификации к контракту")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:Information:CommercialFinanceDocuments:CommercialFinanceCommonAgreg" +
+        "ateTypesCust:5.10.0")]
+    public class SpecificationGoodsType {
+        
+        private string goodMarkingField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> goodsDescriptionField;
+        
+        private decimal goodsQuantityField;
+        
+        private bool goodsQuantityFieldSpecified;
+        
+        private string measureUnitQualifierCodeField;
+        
+        private string measureUnitQualifierNameField;
+        
+        private decimal priceField;
+        
+        private bool priceFieldSpecified;
+        
+        private decimal gCostField;
+        
+        private bool gCostFieldSpecified;
+        
+        private string goodsTNVEDCodeField;
+        
+        private string currencyCodeField;
+        
+        private GoodsPlaceType goodsPlaceField;
+        
+        private GoodsWeightType goodsWeightField;
+        
+        [System.ComponentModel.DescriptionAttribute("Артикул товара")]
+        public string GoodMarking {
+            get {
+                return this.goodMarkingField;
+            }
+            set {
+                this.goodMarkingField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Описание товара текстовое")]
+        [System.Xml.Serialization.XmlElementAttribute("GoodsDescription")]
+        public System.Collections.ObjectModel.ObservableCollection<string> GoodsDescription {
+            get {
+                return this.goodsDescriptionField;
+            }
+            set {
+                this.goodsDescriptionField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Количество товара в единицах измерения")]
+        public decimal GoodsQuantity {
+            get {
+                return this.goodsQuantityField;
+            }
+            set {
+                this.goodsQuantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool GoodsQuantitySpecified {
+            get {
+                return this.goodsQuantityFieldSpecified;
+            }
+            set {
+                this.goodsQuantityFieldSpecified = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Код единицы измерения")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string MeasureUnitQualifierCode {
+            get {
+                return this.measureUnitQualifierCodeField;
+            }
+            set {
+                this.measureUnitQualifierCodeField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Название единицы измерения")]
+        public string MeasureUnitQualifierName {
+            get {
+                return this.measureUnitQualifierNameField;
+            }
+            set {
+                this.measureUnitQualifierNameField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Цена товара")]
+        public decimal Price {
+            get {
+                return this.priceField;
+            }
+            set {
+                this.priceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PriceSpecified {
+            get {
+                return this.priceFieldSpecified;
+            }
+            set {
+                this.priceFieldSpecified = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Cтоимость товара")]
+        public decimal GCost {
+            get {
+                return this.gCostField;
+            }
+            set {
+                this.gCostField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool GCostSpecified {
+            get {
+                return this.gCostFieldSpecified;
+            }
+            set {
+                this.gCostFieldSpecified = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Код товара по ТН ВЭД ЕАЭС")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string GoodsTNVEDCode {
+            get {
+                return this.goodsTNVEDCodeField;
+            }
+            set {
+                this.goodsTNVEDCodeField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Код валюты контракта (цены)")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string CurrencyCode {
+            get {
+                return this.currencyCodeField;
+            }
+            set {
+                this.currencyCodeField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Описание грузовых мест")]
+        public GoodsPlaceType GoodsPlace {
+            get {
+                return this.goodsPlaceField;
+            }
+            set {
+                this.goodsPlaceField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Вес нетто,брутто товара в кг.")]
+        public GoodsWeightType GoodsWeight {
+            get {
+                return this.goodsWeightField;
+            }
+            set {
+                this.goodsWeightField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(InvoiceDeliveryTermsType))]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.ComponentModel.DescriptionAttribute("Описание условий поставки в контракте")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:Information:CommercialFinanceDocuments:CommercialFinanceCommonAgreg" +
+        "ateTypesCust:5.10.0")]
+    public class ContractDeliveryTermsType {
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> deliveryPlaceField;
+        
+        private string deliveryTermsNumericCodeField;
+        
+        private string deliveryTermsStringCodeField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> termsDescriptionField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<InvoiceSaleTermsType> invoiceSaleTermsField;
+        
+        [System.ComponentModel.DescriptionAttribute("Наименование пункта поставки")]
+        [System.Xml.Serialization.XmlElementAttribute("DeliveryPlace")]
+        public System.Collections.ObjectModel.ObservableCollection<string> DeliveryPlace {
+            get {
+                return this.deliveryPlaceField;
+            }
+            set {
+                this.deliveryPlaceField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Числовой код условий поставки")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string DeliveryTermsNumericCode {
+            get {
+                return this.deliveryTermsNumericCodeField;
+            }
+            set {
+                this.deliveryTermsNumericCodeField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Код условий поставки по Инкотермс")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string DeliveryTermsStringCode {
+            get {
+                return this.deliveryTermsStringCodeField;
+            }
+            set {
+                this.deliveryTermsStringCodeField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Описание, комментарии по условиям поставки")]
+        [System.Xml.Serialization.XmlElementAttribute("TermsDescription")]
+        public System.Collections.ObjectModel.ObservableCollection<string> TermsDescription {
+            get {
+                return this.termsDescriptionField;
+            }
+            set {
+                this.termsDescriptionField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Срок оплаты по инвойсу")]
+        [System.Xml.Serialization.XmlElementAttribute("InvoiceSaleTerms")]
+        public System.Collections.ObjectModel.ObservableCollection<InvoiceSaleTermsType> InvoiceSaleTerms {
+            get {
+                return this.invoiceSaleTermsField;
+            }
+            set {
+                this.invoiceSaleTermsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.ComponentModel.DescriptionAttribute("Срок оплаты по инвойсу")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:Information:CommercialFinanceDocuments:CommercialFinanceCommonAgreg" +
+        "ateTypesCust:5.10.0")]
+    public class InvoiceSaleTermsType {
+        
+        private string saleTermsCodeField;
+        
+        private string saleTermsDescriptionField;
+        
+        [System.ComponentModel.DescriptionAttribute("Код срока оплаты по инвойсу")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string SaleTermsCode {
+            get {
+                return this.saleTermsCodeField;
+            }
+            set {
+                this.saleTermsCodeField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Описание срока оплаты по инвойсу")]
+        public string SaleTermsDescription {
+            get {
+                return this.saleTermsDescriptionField;
+            }
+            set {
+                this.saleTermsDescriptionField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.ComponentModel.DescriptionAttribute("Описание условий поставки в инвойсе")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:Information:CommercialFinanceDocuments:Invoice:5.11.0")]
+    public class InvoiceDeliveryTermsType : ContractDeliveryTermsType {
+        
+        private string dispatchCountryCodeField;
+        
+        private string tradingCountryCodeField;
+        
+        private string destinationCountryCodeField;
+        
+        private System.DateTime deadlineField;
+        
+        private bool deadlineFieldSpecified;
+        
+        [System.ComponentModel.DescriptionAttribute("Код страны отправления ")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string DispatchCountryCode {
+            get {
+                return this.dispatchCountryCodeField;
+            }
+            set {
+                this.dispatchCountryCodeField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Код торгующей страны")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string TradingCountryCode {
+            get {
+                return this.tradingCountryCodeField;
+            }
+            set {
+                this.tradingCountryCodeField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Код страны назначения")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string DestinationCountryCode {
+            get {
+                return this.destinationCountryCodeField;
+            }
+            set {
+                this.destinationCountryCodeField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Срок доставки")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime Deadline {
+            get {
+                return this.deadlineField;
+            }
+            set {
+                this.deadlineField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DeadlineSpecified {
+            get {
+                return this.deadlineFieldSpecified;
+            }
+            set {
+                this.deadlineFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.ComponentModel.DescriptionAttribute("Сведения о подписании (заключении) контракта (дата, номер, место)")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:Information:CommercialFinanceDocuments:CommercialFinanceCommonAgreg" +
+        "ateTypesCust:5.10.0")]
+    public class ContractRegistrationType : DocumentBaseType {
+        
+        private string contractPlaceField;
+        
+        [System.ComponentModel.DescriptionAttribute("Место заключения контракта")]
+        public string ContractPlace {
+            get {
+                return this.contractPlaceField;
+            }
+            set {
+                this.contractPlaceField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.ComponentModel.DescriptionAttribute("Дополнительная информация, для которой не предусмотрено специальных элементов")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CUESADDTSCommonAggregateTypes:5.11.0")]
+    public class AdditionalDataType {
+        
+        private string positionNumberField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> additionalInformationField;
+        
+        [System.ComponentModel.DescriptionAttribute("Номер графы")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string PositionNumber {
+            get {
+                return this.positionNumberField;
+            }
+            set {
+                this.positionNumberField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Дополнительные данные")]
+        [System.Xml.Serialization.XmlElementAttribute("AdditionalInformation")]
+        public System.Collections.ObjectModel.ObservableCollection<string> AdditionalInformation {
+            get {
+                return this.additionalInformationField;
+            }
+            set {
+                this.additionalInformationField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.ComponentModel.DescriptionAttribute("Таможенная стоимость по товару")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:Information:CustomsDocuments:DTSout_CU:5.11.0")]
+    public class GoodsCustomsCostType {
+        
+        private string sheetNumberField;
+        
+        private string goodsSerialNumberRBField;
+        
+        private string sheetGoodsSerialNumberField;
+        
+        private string gTDGoodsNumberField;
+        
+        private string goodsTNVEDCodeField;
+        
+        private decimal nationalDeclaredCustomsCostField;
+        
+        private decimal dollarDeclaredCustomsCostField;
+        
+        private string goodsAddTNVEDCodeField;
+        
+        private string methodNumberCodeField;
+        
+        private string baseMethodNumberCodeField;
+        
+        private System.DateTime customsCostDateField;
+        
+        private bool customsCostDateFieldSpecified;
+        
+        private System.Collections.ObjectModel.ObservableCollection<AdditionalDataType> additionalDataField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<DTSCurrencyPaymentType> dTSCurrencyPaymentField;
+        
+        private DTS_CUCustomsCostCalculationType dTS_CUCustomsCostCalculationField;
+        
+        [System.ComponentModel.DescriptionAttribute("Номер листа")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string SheetNumber {
+            get {
+                return this.sheetNumberField;
+            }
+            set {
+                this.sheetNumberField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Порядковый номер товара в ДТС для РБ")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string GoodsSerialNumberRB {
+            get {
+                return this.goodsSerialNumberRBField;
+            }
+            set {
+                this.goodsSerialNumberRBField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Порядковый номер товара на листе для РФ")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string SheetGoodsSerialNumber {
+            get {
+                return this.sheetGoodsSerialNumberField;
+            }
+            set {
+                this.sheetGoodsSerialNumberField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Номер товара по ДТ/списку ")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string GTDGoodsNumber {
+            get {
+                return this.gTDGoodsNumberField;
+            }
+            set {
+                this.gTDGoodsNumberField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Код товара по ТН ВЭД ЕАЭС")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string GoodsTNVEDCode {
+            get {
+                return this.goodsTNVEDCodeField;
+            }
+            set {
+                this.goodsTNVEDCodeField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Заявленная таможенная стоимость в национальной валюте ")]
+        public decimal NationalDeclaredCustomsCost {
+            get {
+                return this.nationalDeclaredCustomsCostField;
+            }
+            set {
+                this.nationalDeclaredCustomsCostField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Заявленная таможенная стоимость в долларах США ")]
+        public decimal DollarDeclaredCustomsCost {
+            get {
+                return this.dollarDeclaredCustomsCostField;
+            }
+            set {
+                this.dollarDeclaredCustomsCostField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Код товара по классификатору дополнительной таможенной информации для РФ")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string GoodsAddTNVEDCode {
+            get {
+                return this.goodsAddTNVEDCodeField;
+            }
+            set {
+                this.goodsAddTNVEDCodeField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Номер метода (Заполняется в соответствии с классификатором методов определения таможенной стоимости товаров, помещаемых под таможенные режимы, применимые к ввозимым товарам.)")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string MethodNumberCode {
+            get {
+                return this.methodNumberCodeField;
+            }
+            set {
+                this.methodNumberCodeField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Номер базового метода")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string BaseMethodNumberCode {
+            get {
+                return this.baseMethodNumberCodeField;
+            }
+            set {
+                this.baseMethodNumberCodeField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Срок заявления точной величины таможенной стоимости товаров")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime CustomsCostDate {
+            get {
+                return this.customsCostDateField;
+            }
+            set {
+                this.customsCostDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CustomsCostDateSpecified {
+            get {
+                return this.customsCostDateFieldSpecified;
+            }
+            set {
+                this.customsCostDateFieldSpecified = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Дополнительная информация ")]
+        [System.Xml.Serialization.XmlElementAttribute("AdditionalData")]
+        public System.Collections.ObjectModel.ObservableCollection<AdditionalDataType> AdditionalData {
+            get {
+                return this.additionalDataField;
+            }
+            set {
+                this.additionalDataField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Информация по сумме оплаты в валюте. Гр. (*)")]
+        [System.Xml.Serialization.XmlElementAttribute("DTSCurrencyPayment")]
+        public System.Collections.ObjectModel.ObservableCollection<DTSCurrencyPaymentType> DTSCurrencyPayment {
+            get {
+                return this.dTSCurrencyPaymentField;
+            }
+            set {
+                this.dTSCurrencyPaymentField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Расчет таможенной стоимости")]
+        public DTS_CUCustomsCostCalculationType DTS_CUCustomsCostCalculation {
+            get {
+                return this.dTS_CUCustomsCostCalculationField;
+            }
+            set {
+                this.dTS_CUCustomsCostCalculationField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.ComponentModel.DescriptionAttribute("Платежи за использование интеллектуальной собственности и условия передачи части дохода продавцу. гр.9")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CUESADDTSCommonAggregateTypes:5.11.0")]
+    public class DTSAdditionalPaymentsType {
+        
+        private string column9AField;
+        
+        private string column9BField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> paymentDescriptionField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> paymentConditionDescriptionField;
+        
+        [System.ComponentModel.DescriptionAttribute("Графа 9а")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string Column9A {
+            get {
+                return this.column9AField;
+            }
+            set {
+                this.column9AField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Графа 9б")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string Column9B {
+            get {
+                return this.column9BField;
+            }
+            set {
+                this.column9BField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Подробности платежей за использование интеллектуальной собственности. гр.9а")]
+        [System.Xml.Serialization.XmlElementAttribute("PaymentDescription")]
+        public System.Collections.ObjectModel.ObservableCollection<string> PaymentDescription {
+            get {
+                return this.paymentDescriptionField;
+            }
+            set {
+                this.paymentDescriptionField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Подробности условий передачи части дохода прямо или косвенно продавцу. гр.9б")]
+        [System.Xml.Serialization.XmlElementAttribute("PaymentConditionDescription")]
+        public System.Collections.ObjectModel.ObservableCollection<string> PaymentConditionDescription {
+            get {
+                return this.paymentConditionDescriptionField;
+            }
+            set {
+                this.paymentConditionDescriptionField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.ComponentModel.DescriptionAttribute("Ограничения на пользование товарами и обязательства при продаже товаров. гр.8")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CUESADDTSCommonAggregateTypes:5.11.0")]
+    public class DTSSellingLimitationType {
+        
+        private string column8AField;
+        
+        private string column8BField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> limitationDescriptionField;
+        
+        [System.ComponentModel.DescriptionAttribute("Графа 8а")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string Column8A {
+            get {
+                return this.column8AField;
+            }
+            set {
+                this.column8AField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Графа 8б")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string Column8B {
+            get {
+                return this.column8BField;
+            }
+            set {
+                this.column8BField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Подробности. Вид и содержание обязательств. Расчет стоимости")]
+        [System.Xml.Serialization.XmlElementAttribute("limitationDescription")]
+        public System.Collections.ObjectModel.ObservableCollection<string> limitationDescription {
+            get {
+                return this.limitationDescriptionField;
+            }
+            set {
+                this.limitationDescriptionField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.ComponentModel.DescriptionAttribute("Взаимосвязь между покупателем и продавцом. гр.7")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CUESADDTSCommonAggregateTypes:5.11.0")]
+    public class DTSBuyerSellerDependenceType {
+        
+        private string column7AField;
+        
+        private string column7BField;
+        
+        private string column7CField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> column7CDescriptionField;
+        
+        [System.ComponentModel.DescriptionAttribute("Графа 7а")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string Column7A {
+            get {
+                return this.column7AField;
+            }
+            set {
+                this.column7AField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Графа 7б")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string Column7B {
+            get {
+                return this.column7BField;
+            }
+            set {
+                this.column7BField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Графа 7в")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string Column7C {
+            get {
+                return this.column7CField;
+            }
+            set {
+                this.column7CField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Подробности в случае, если стоимость сделки близка к возможным проверочным величинам. гр. 7в - подробности")]
+        [System.Xml.Serialization.XmlElementAttribute("Column7CDescription")]
+        public System.Collections.ObjectModel.ObservableCollection<string> Column7CDescription {
+            get {
+                return this.column7CDescriptionField;
+            }
+            set {
+                this.column7CDescriptionField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace Album_5_11_0_0 {
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:Information:CustomsDocuments:ESADout_CU:5.11.0")]
+    [System.ComponentModel.DescriptionAttribute("Сведения об организации в товарной части ДТ")]
+    public partial class ESADoutGoodsOrganizationType : CUOrganizationType {
+        private string contractorIndicatorField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.DescriptionAttribute("Особенность указанных сведений:1-КОНТРАГЕНТ")]
+        public string ContractorIndicator {
+            get {
+                return this.contractorIndicatorField;
+            }
+            set {
+                this.contractorIndicatorField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,318 @@
+namespace Album_5_11_0_0 {
+    using System.Xml.Serialization;
+    using System.Collections.ObjectModel;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CUESADCommonAggregateTypesCust:5.11.0")]
+    [System.ComponentModel.DescriptionAttribute("Сведения о товарах, помещенных под таможенную процедуру СТЗ или свободного склада. г" +
+        "р 31 п 11")]
+    public partial class GoodsSTZType {
+        private decimal lineNumberField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> goodsDescriptionField;
+        
+        private SupplementaryQuantityType supplementaryQuantityField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<GoodsGroupDescriptionType> goodsGroupDescriptionField;
+
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Порядковый номер строки в гр 40")]
+        public decimal LineNumber {
+            get {
+                return this.lineNumberField;
+            }
+            set {
+                this.lineNumberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("GoodsDescription")]
+        [System.ComponentModel.DescriptionAttribute("Наименования товара (торговое, коммерческое или иное традиционное наименование)")]
+        public System.Collections.ObjectModel.ObservableCollection<string> GoodsDescription {
+            get {
+                return this.goodsDescriptionField;
+            }
+            set {
+                this.goodsDescriptionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Количество товара")]
+        public SupplementaryQuantityType SupplementaryQuantity {
+            get {
+                return this.supplementaryQuantityField;
+            }
+            set {
+                this.supplementaryQuantityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("GoodsGroupDescription")]
+        [System.ComponentModel.DescriptionAttribute("Описание и характеристика товаров / Описание группы товаров одного наименования " +
+            "с отличающимися от других групп характеристиками")]
+        public System.Collections.ObjectModel.ObservableCollection<GoodsGroupDescriptionType> GoodsGroupDescription {
+            get {
+                return this.goodsGroupDescriptionField;
+            }
+            set {
+                this.goodsGroupDescriptionField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CUESADCommonAggregateTypesCust:5.11.0")]
+    [System.ComponentModel.DescriptionAttribute("Описание группы товаров одного наименования с отличающимися от других групп характе" +
+        "ристиками")]
+    public partial class GoodsGroupDescriptionType {
+        private System.Collections.ObjectModel.ObservableCollection<string> goodsDescriptionField;
+        
+        private string rKTNVEDField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<GoodsGroupInformationType> goodsGroupInformationField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("GoodsDescription")]
+        [System.ComponentModel.DescriptionAttribute("Описание группы товаров с учетом дополнительных характеристик (качественных, техни" +
+            "ческих, коммерческих), необходимых для классификации товара и для исчисления тамо" +
+            "женной стоимости. В случае отсутствия описания группы товаров указывается символ " +
+            "«:» (двоеточие). Гр. 31 первый подраздел")]
+        public System.Collections.ObjectModel.ObservableCollection<string> GoodsDescription {
+            get {
+                return this.goodsDescriptionField;
+            }
+            set {
+                this.goodsDescriptionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.DescriptionAttribute("Код ТН ВЭД ЕАЭС компонента машины (для РК и КР)")]
+        public string RKTNVED {
+            get {
+                return this.rKTNVEDField;
+            }
+            set {
+                this.rKTNVEDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("GoodsGroupInformation")]
+        [System.ComponentModel.DescriptionAttribute("Характеристика товаров в группе")]
+        public System.Collections.ObjectModel.ObservableCollection<GoodsGroupInformationType> GoodsGroupInformation {
+            get {
+                return this.goodsGroupInformationField;
+            }
+            set {
+                this.goodsGroupInformationField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CUESADCommonAggregateTypesCust:5.11.0")]
+    [System.ComponentModel.DescriptionAttribute("Характеристика товаров в группе")]
+    public partial class GoodsGroupInformationType {
+        private string manufacturerField;
+        
+        private string tradeMarkField;
+        
+        private string goodsMarkField;
+        
+        private string goodsModelField;
+        
+        private string goodsMarkingField;
+        
+        private string goodsStandardField;
+        
+        private string goodsSortField;
+        
+        private string woodSortimentField;
+        
+        private string woodKindField;
+        
+        private string dimensionsField;
+        
+        private System.DateTime dateIssueField;
+        
+        private bool dateIssueFieldSpecified;
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> serialNumberField;
+        
+        private SupplementaryQuantityType goodsGroupQuantityField;
+
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Сведения о производителе")]
+        public string Manufacturer {
+            get {
+                return this.manufacturerField;
+            }
+            set {
+                this.manufacturerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Тов. знак, место происхождения, объект авторского права, смежных прав, патент и т" +
+            ".д.")]
+        public string TradeMark {
+            get {
+                return this.tradeMarkField;
+            }
+            set {
+                this.tradeMarkField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Марка товара")]
+        public string GoodsMark {
+            get {
+                return this.goodsMarkField;
+            }
+            set {
+                this.goodsMarkField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Модель товара")]
+        public string GoodsModel {
+            get {
+                return this.goodsModelField;
+            }
+            set {
+                this.goodsModelField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Артикул товара")]
+        public string GoodsMarking {
+            get {
+                return this.goodsMarkingField;
+            }
+            set {
+                this.goodsMarkingField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Стандарт (ГОСТ, ОСТ, СПП, СТО, ТУ)")]
+        public string GoodsStandard {
+            get {
+                return this.goodsStandardField;
+            }
+            set {
+                this.goodsStandardField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Сорт / Сорт или группа сортов (для лесо- и пиломатериалов)")]
+        public string GoodsSort {
+            get {
+                return this.goodsSortField;
+            }
+            set {
+                this.goodsSortField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Наименование сортимента (для лесоматериалов товарной позиции 4403)")]
+        public string WoodSortiment {
+            get {
+                return this.woodSortimentField;
+            }
+            set {
+                this.woodSortimentField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Порода древесины")]
+        public string WoodKind {
+            get {
+                return this.woodKindField;
+            }
+            set {
+                this.woodKindField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Размеры")]
+        public string Dimensions {
+            get {
+                return this.dimensionsField;
+            }
+            set {
+                this.dimensionsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        [System.ComponentModel.DescriptionAttribute("Дата выпуска")]
+        public System.DateTime DateIssue {
+            get {
+                return this.dateIssueField;
+            }
+            set {
+                this.dateIssueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DateIssueSpecified {
+            get {
+                return this.dateIssueFieldSpecified;
+            }
+            set {
+                this.dateIssueFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("SerialNumber")]
+        [System.ComponentModel.DescriptionAttribute("Серийный номер")]
+        public System.Collections.ObjectModel.ObservableCollection<string> SerialNumber {
+            get {
+                return this.serialNumberField;
+            }
+            set {
+                this.serialNumberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Количество товаров. Гр.31 первый подраздел")]
+        public SupplementaryQuantityType GoodsGroupQuantity {
+            get {
+                return this.goodsGroupQuantityField;
+            }
+            set {
+                this.goodsGroupQuantityField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+
+namespace Album_5_13_2_0 {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DescriptionAttribute("Сведения о лице, заполнившем декларацию")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CUESADCommonAggregateTypesCust:5.12.0")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DTSout_CUFilledPersonType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DTSFilledPersonType))]
+    public class ESADFilledPersonType : PersonBaseType {
+        private string qualificationCertificateField;
+        
+        private AuthoritesDocumentType authoritesDocumentField;
+        
+        private IdentityCardType identityCardField;
+        
+        private ContactType contactField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.DescriptionAttribute("Номер квалификационного аттестата специалиста по таможенному оформлению. Для РБ")]
+        public string QualificationCertificate {
+            get {
+                return this.qualificationCertificateField;
+            }
+            set {
+                this.qualificationCertificateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Сведения о документе, удостоверяющем полномочия, о доверенности на совершение действий")]
+        public AuthoritesDocumentType AuthoritesDocument {
+            get {
+                return this.authoritesDocumentField;
+            }
+            set {
+                this.authoritesDocumentField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Документ, удостоверяющий личность")]
+        public IdentityCardType IdentityCard {
+            get {
+                return this.identityCardField;
+            }
+            set {
+                this.identityCardField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Контактная информация")]
+        public ContactType Contact {
+            get {
+                return this.contactField;
+            }
+            set {
+                this.contactField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace Album_5_13_2_0
+{
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:Information:CustomsDocuments:PassengerCDAdditionalDocument:5.12.0")]
+    public enum IntendedUseMoneyKindType
+    {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
+        Item1,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
+        Item2,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("3")]
+        Item3,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("4")]
+        Item4,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("5")]
+        Item5,
+    }
+}

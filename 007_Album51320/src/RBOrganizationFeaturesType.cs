@@ -1,0 +1,40 @@
+using System;
+
+namespace Album_5_13_2_0 {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DescriptionAttribute("Сведения об организации. Особенности Республики Беларусь")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CommonAggregateTypes:5.10.0")]
+    public class RBOrganizationFeaturesType {
+        private string uNPField;
+        
+        private string rBIdentificationNumberField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.DescriptionAttribute("Учетный номер плательщика (УНП)")]
+        public string UNP {
+            get {
+                return this.uNPField;
+            }
+            set {
+                this.uNPField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.DescriptionAttribute("Идентификационный номер физического лица")]
+        public string RBIdentificationNumber {
+            get {
+                return this.rBIdentificationNumberField;
+            }
+            set {
+                this.rBIdentificationNumberField = value;
+            }
+        }
+    }
+}

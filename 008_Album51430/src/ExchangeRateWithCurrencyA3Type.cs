@@ -1,0 +1,64 @@
+using System;
+
+namespace Album_5_14_3_0
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:RUSCommonAggregateTypes:5.14.3")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.ComponentModel.DescriptionAttribute("Курс валюты")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class ExchangeRateWithCurrencyA3Type
+    {
+        private decimal currencyRateField;
+
+        private string currencyA3CodeField;
+
+        private string scaleNumberField;
+
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Курс валюты. Число. Всего 20 цифр из них до 4 знаков после запятой")]
+        public decimal CurrencyRate
+        {
+            get
+            {
+                return this.currencyRateField;
+            }
+            set
+            {
+                this.currencyRateField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Буквенный код валюты в соответствии с Классификатором валют")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string CurrencyA3Code
+        {
+            get
+            {
+                return this.currencyA3CodeField;
+            }
+            set
+            {
+                this.currencyA3CodeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Масштаб денежной суммы в десятичной системе счисления, представленный в виде пок" +
+            "азателя степени числа 10")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string ScaleNumber
+        {
+            get
+            {
+                return this.scaleNumberField;
+            }
+            set
+            {
+                this.scaleNumberField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,45 @@
+namespace Album_5_14_3_0 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:Information:CommercialFinanceDocuments:CommercialFinanceCommonAgregateTyp" +
+        "esCust:5.10.0")]
+    [System.ComponentModel.DescriptionAttribute("Срок оплаты по инвойсу")]
+    public class InvoiceSaleTermsType {
+        
+        private string saleTermsCodeField;
+        
+        private string saleTermsDescriptionField;
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.DescriptionAttribute("Код срока оплаты по инвойсу")]
+        public string SaleTermsCode
+        {
+            get
+            {
+                return this.saleTermsCodeField;
+            }
+            set
+            {
+                this.saleTermsCodeField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Описание срока оплаты по инвойсу")]
+        public string SaleTermsDescription
+        {
+            get
+            {
+                return this.saleTermsDescriptionField;
+            }
+            set
+            {
+                this.saleTermsDescriptionField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,82 @@
+namespace Album_5_14_3_0 {
+    using System;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System.ComponentModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CommonAggregateTypes:5.10.0")]
+    [Description("Реквизиты организации. Базовый класс")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OrganizationType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OrganizationType1))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OrganizationWBankType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SubjectBaseDetailsType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SubjectBaseDetailsType1))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SubjectBranchDetailsType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SubjectDetailsType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GtdPersonType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GoodsShipmentSubjectDetailsType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ESADout_CUCarrierType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ESADout_CUFinancialAdjustingResponsiblePersonType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AEODeclarantDetailsType))]
+    public class OrganizationBaseType {
+        
+        private string organizationNameField;
+        
+        private string shortNameField;
+        
+        private string organizationLanguageField;
+        
+        private object itemField;
+
+        [Description("Наименование организации / ФИО физического лица")]
+        public string OrganizationName {
+            get {
+                return this.organizationNameField;
+            }
+            set {
+                this.organizationNameField = value;
+            }
+        }
+        
+        [Description("Краткое наименование организации")]
+        public string ShortName {
+            get {
+                return this.shortNameField;
+            }
+            set {
+                this.shortNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [Description("Код языка для заполнения наименования ")]
+        public string OrganizationLanguage {
+            get {
+                return this.organizationLanguageField;
+            }
+            set {
+                this.organizationLanguageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("KGOrganizationFeatures", typeof(KGOrganizationFeaturesType))]
+        [System.Xml.Serialization.XmlElementAttribute("RAOrganizationFeatures", typeof(RAOrganizationFeaturesType))]
+        [System.Xml.Serialization.XmlElementAttribute("RBOrganizationFeatures", typeof(RBOrganizationFeaturesType))]
+        [System.Xml.Serialization.XmlElementAttribute("RFOrganizationFeatures", typeof(RFOrganizationFeaturesType))]
+        [System.Xml.Serialization.XmlElementAttribute("RKOrganizationFeatures", typeof(RKOrganizationFeaturesType))]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,65 @@
+namespace Album_5_14_3_0 {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:RUDeclCommonAggregateTypesCust:5.14.3")]
+    [System.ComponentModel.DescriptionAttribute("Сведения из сертификата электронной подписи")]
+    public class SignCertifPersonType : PersonBaseType {
+        
+        private RFOrganizationFeaturesType rFOrganizationFeaturesField;
+        
+        private string sNILSField;
+        
+        private string organizationNameField;
+        
+        private string sertifNameField;
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Идентификаторы организации / лица")]
+        public RFOrganizationFeaturesType RFOrganizationFeatures {
+            get {
+                return this.rFOrganizationFeaturesField;
+            }
+            set {
+                this.rFOrganizationFeaturesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Номер СНИЛС")]
+        public string SNILS {
+            get {
+                return this.sNILSField;
+            }
+            set {
+                this.sNILSField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Наименование организации ")]
+        public string OrganizationName {
+            get {
+                return this.organizationNameField;
+            }
+            set {
+                this.organizationNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Лицо, на которое выдан сертификат (общее имя)")]
+        public string SertifName {
+            get {
+                return this.sertifNameField;
+            }
+            set {
+                this.sertifNameField = value;
+            }
+        }
+    }
+}

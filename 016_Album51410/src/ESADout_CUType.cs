@@ -1,0 +1,354 @@
+namespace Album_5_14_1_0
+{
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.ComponentModel.DescriptionAttribute("«Электронная копия декларации на товары и транзитной декларации»")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:Information:CustomsDocuments:ESADout_CU:5.14.0")]
+    [System.Xml.Serialization.XmlRootAttribute("ESADout_CU", Namespace="urn:customs.ru:Information:CustomsDocuments:ESADout_CU:5.14.0", IsNullable=false)]
+    public partial class ESADout_CUType : BaseDocType {
+        
+        private EECEDocHeaderAddInfoType eECEDocHeaderAddInfoField;
+        
+        private string customsProcedureField;
+        
+        private string customsModeCodeField;
+        
+        private string transitFeatureField;
+        
+        private string transitDirectionCodeField;
+        
+        private string electronicDocumentSignField;
+        
+        private string declarationKindField;
+        
+        private string subsoilSignField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> sealNumberField;
+        
+        private string sealQuantityField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> sealIdField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> sealDescriptionTextField;
+        
+        private string recipientCountryCodeField;
+        
+        private string movementCodeField;
+        
+        private string executionPlaceField;
+        
+        private string railwayStationCodeField;
+        
+        private System.DateTime railwayStampDateField;
+        
+        private bool railwayStampDateFieldSpecified;
+        
+        private string regNumberDocField;
+        
+        private string securityLabelCodeField;
+        
+        private ESADout_CUGoodsShipmentType eSADout_CUGoodsShipmentField;
+        
+        private RBTechMarKType rBTechMarKField;
+        
+        private SignatoryPersonDetailsType filledPersonField;
+        
+        private SignCertifPersonType signCertifPersonField;
+        
+        private SignatoryRepresentativeDetailsType cUESADCustomsRepresentativeField;
+        
+        private string documentModeIDField;
+        
+        public ESADout_CUType() {
+            this.documentModeIDField = "1006107E";
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Дополнительные технологические реквизиты электронного документа (сведений)")]
+        public EECEDocHeaderAddInfoType EECEDocHeaderAddInfo {
+            get {
+                return this.eECEDocHeaderAddInfoField;
+            }
+            set {
+                this.eECEDocHeaderAddInfoField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("ИМ, ЭК, ТТ. Первый подраздел гр.1 ДТ/ТД")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string CustomsProcedure {
+            get {
+                return this.customsProcedureField;
+            }
+            set {
+                this.customsProcedureField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Код таможенной процедуры в соответствии с классификатором видов таможенных процедур" +
+            ". Гр. 1. Второй подраздел ДТ. Первый элемент первого подраздела гр. 37/«00» – дл" +
+            "я припасов")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string CustomsModeCode {
+            get {
+                return this.customsModeCodeField;
+            }
+            set {
+                this.customsModeCodeField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Особенность помещения товаров под процедуру таможенного транзита. Гр. 1. Второй под" +
+            "раздел ТД. МПО - международные почтовые отправления, ФЛ - товары и (или) транспо" +
+            "ртные средства для личного пользования")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string TransitFeature {
+            get {
+                return this.transitFeatureField;
+            }
+            set {
+                this.transitFeatureField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute(" ИМ, ЭК, ТР, ВТ, ТС. Гр. 1 ТД. Третий подраздел")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string TransitDirectionCode {
+            get {
+                return this.transitDirectionCodeField;
+            }
+            set {
+                this.transitDirectionCodeField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Признак использования ДТ в форме электронного документа. ЭД. Гр. 1 ДТ. Третий подраз" +
+            "дел")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string ElectronicDocumentSign {
+            get {
+                return this.electronicDocumentSignField;
+            }
+            set {
+                this.electronicDocumentSignField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Код особенности декларирования товаров по классификатору особенностей таможенного " +
+            "декларирования товаров. Гр.7 ДТ")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string DeclarationKind {
+            get {
+                return this.declarationKindField;
+            }
+            set {
+                this.declarationKindField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Признак недропользователя. Для РК")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string SubsoilSign {
+            get {
+                return this.subsoilSignField;
+            }
+            set {
+                this.subsoilSignField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Номер (идентификатор) пломбиратора в ТД")]
+        [System.Xml.Serialization.XmlElementAttribute("SealNumber")]
+        public System.Collections.ObjectModel.ObservableCollection<string> SealNumber {
+            get {
+                return this.sealNumberField;
+            }
+            set {
+                this.sealNumberField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Количество наложенных пломб в ТД")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string SealQuantity {
+            get {
+                return this.sealQuantityField;
+            }
+            set {
+                this.sealQuantityField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Уникальный идентификационный номер защитной пломбы")]
+        [System.Xml.Serialization.XmlElementAttribute("SealId", DataType="token")]
+        public System.Collections.ObjectModel.ObservableCollection<string> SealId {
+            get {
+                return this.sealIdField;
+            }
+            set {
+                this.sealIdField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Описание отличительных признаков средств идентификации")]
+        [System.Xml.Serialization.XmlElementAttribute("SealDescriptionText")]
+        public System.Collections.ObjectModel.ObservableCollection<string> SealDescriptionText {
+            get {
+                return this.sealDescriptionTextField;
+            }
+            set {
+                this.sealDescriptionTextField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Код страны, в сооветствии с классификатором стран мира, таможенного органа, которому представляется документ")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string RecipientCountryCode {
+            get {
+                return this.recipientCountryCodeField;
+            }
+            set {
+                this.recipientCountryCodeField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Код цели перемещения в ТД")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string MovementCode {
+            get {
+                return this.movementCodeField;
+            }
+            set {
+                this.movementCodeField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Место представления ТД")]
+        public string ExecutionPlace {
+            get {
+                return this.executionPlaceField;
+            }
+            set {
+                this.executionPlaceField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Код ж/д станции. Гр.50 ТД")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string RailwayStationCode {
+            get {
+                return this.railwayStationCodeField;
+            }
+            set {
+                this.railwayStationCodeField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Календарный штемпель ж/д станции - дата проставления")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime RailwayStampDate {
+            get {
+                return this.railwayStampDateField;
+            }
+            set {
+                this.railwayStampDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RailwayStampDateSpecified {
+            get {
+                return this.railwayStampDateFieldSpecified;
+            }
+            set {
+                this.railwayStampDateFieldSpecified = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Исходящий номер регистрации документов в соответствии с системой (регламентом) учета" +
+            " исходящих документов декларанта или таможенного представителя в Республике Бела" +
+            "русь")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string RegNumberDoc {
+            get {
+                return this.regNumberDocField;
+            }
+            set {
+                this.regNumberDocField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Код защитной наклейки для РК")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string SecurityLabelCode {
+            get {
+                return this.securityLabelCodeField;
+            }
+            set {
+                this.securityLabelCodeField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Сведения о товарной партии")]
+        public ESADout_CUGoodsShipmentType ESADout_CUGoodsShipment {
+            get {
+                return this.eSADout_CUGoodsShipmentField;
+            }
+            set {
+                this.eSADout_CUGoodsShipmentField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Технические отметки для РБ/Сведения о корректировке (изменении) таможенной декларации")]
+        public RBTechMarKType RBTechMarK {
+            get {
+                return this.rBTechMarKField;
+            }
+            set {
+                this.rBTechMarKField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Сведения о лице, заполнившем документ")]
+        public SignatoryPersonDetailsType FilledPerson {
+            get {
+                return this.filledPersonField;
+            }
+            set {
+                this.filledPersonField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Сведения из сертификата электронной подписи")]
+        public SignCertifPersonType SignCertifPerson {
+            get {
+                return this.signCertifPersonField;
+            }
+            set {
+                this.signCertifPersonField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Таможенный представитель")]
+        public SignatoryRepresentativeDetailsType CUESADCustomsRepresentative {
+            get {
+                return this.cUESADCustomsRepresentativeField;
+            }
+            set {
+                this.cUESADCustomsRepresentativeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string DocumentModeID {
+            get {
+                return this.documentModeIDField;
+            }
+            set {
+                this.documentModeIDField = value;
+            }
+        }
+    }
+}

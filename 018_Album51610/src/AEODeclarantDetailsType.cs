@@ -1,0 +1,26 @@
+namespace Album_5_16_1_0 {
+    using System.Xml.Serialization;
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:RUDeclCommonAggregateTypesCust:5.16.0")]
+    [System.ComponentModel.DescriptionAttribute("Сведения о заявителе, включенном в реестр УЭО")]
+    public class AEODeclarantDetailsType : SubjectBranchDetailsType {
+        
+        private AEORegistryIdDetailsType aEORegistryIdDetailsField;
+        
+        [System.ComponentModel.DescriptionAttribute("Номер свидетельства о включении в реестр уполномоченных экономических операторов")]
+        public AEORegistryIdDetailsType AEORegistryIdDetails {
+            get {
+                return this.aEORegistryIdDetailsField;
+            }
+            set {
+                this.aEORegistryIdDetailsField = value;
+            }
+        }
+    }
+}

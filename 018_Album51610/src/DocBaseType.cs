@@ -1,0 +1,88 @@
+namespace Album_5_16_1_0 {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CUESADCommonAggregateTypesCust:5.16.0")]
+    [System.ComponentModel.DescriptionAttribute("Компоненты, представляющие сведения о базовых реквизитах документа")]
+    public class DocBaseType : DocumentBaseType {
+        
+        private System.DateTime docStartDateField;
+        
+        private bool docStartDateFieldSpecified;
+        
+        private System.DateTime docValidityDateField;
+        
+        private bool docValidityDateFieldSpecified;
+        
+        private string countryCodeField;
+        
+        private string docKindCodeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        [System.ComponentModel.DescriptionAttribute("Дата начала срока, в течение которого документ имеет силу")]
+        public System.DateTime DocStartDate {
+            get {
+                return this.docStartDateField;
+            }
+            set {
+                this.docStartDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DocStartDateSpecified {
+            get {
+                return this.docStartDateFieldSpecified;
+            }
+            set {
+                this.docStartDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        [System.ComponentModel.DescriptionAttribute("Дата окончания срока, в течение которого документ имеет силу")]
+        public System.DateTime DocValidityDate {
+            get {
+                return this.docValidityDateField;
+            }
+            set {
+                this.docValidityDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DocValidityDateSpecified {
+            get {
+                return this.docValidityDateFieldSpecified;
+            }
+            set {
+                this.docValidityDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string CountryCode {
+            get {
+                return this.countryCodeField;
+            }
+            set {
+                this.countryCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.DescriptionAttribute("Код вида документа в соответствии с классификатором видов документов и сведений, испол" +
+            "ьзуемых при таможенном декларировании")]
+        public string DocKindCode {
+            get {
+                return this.docKindCodeField;
+            }
+            set {
+                this.docKindCodeField = value;
+            }
+        }
+    }
+}

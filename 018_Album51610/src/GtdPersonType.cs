@@ -1,0 +1,26 @@
+namespace Album_5_16_1_0 {
+    using System.Xml.Serialization;
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:Information:CustomsDocuments:Inventory:5.16.0")]
+    [System.ComponentModel.DescriptionAttribute("Сведения о лице, подающем документ(ы)")]
+    public class GtdPersonType : OrganizationBaseType {
+        
+        private string branchOrganizationNameField;
+        
+        [System.ComponentModel.DescriptionAttribute("Наименование обособленного подразделения.")]
+        public string BranchOrganizationName {
+            get {
+                return this.branchOrganizationNameField;
+            }
+            set {
+                this.branchOrganizationNameField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,314 @@
+namespace Album_5_16_1_0 {
+    using System.Xml.Serialization;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CUESADDTSCommonAggregateTypes:5.16.0")]
+    [System.ComponentModel.DescriptionAttribute("Дополнительные начисления. Гр. Б (13-20)")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class Method1AdditionalSumType {
+        
+        private decimal agentBonusField;
+        
+        private bool agentBonusFieldSpecified;
+        
+        private decimal packageExpensesField;
+        
+        private bool packageExpensesFieldSpecified;
+        
+        private decimal storeCostField;
+        
+        private bool storeCostFieldSpecified;
+        
+        private decimal productionToolkitCostField;
+        
+        private bool productionToolkitCostFieldSpecified;
+        
+        private decimal workingStockCostField;
+        
+        private bool workingStockCostFieldSpecified;
+        
+        private decimal designPaymentField;
+        
+        private bool designPaymentFieldSpecified;
+        
+        private decimal intellectualPropertyPaymentField;
+        
+        private bool intellectualPropertyPaymentFieldSpecified;
+        
+        private decimal sellerIncomeField;
+        
+        private bool sellerIncomeFieldSpecified;
+        
+        private decimal borderTransportChargesField;
+        
+        private bool borderTransportChargesFieldSpecified;
+        
+        private string borderPlaceField;
+        
+        private decimal loadChargesField;
+        
+        private bool loadChargesFieldSpecified;
+        
+        private decimal insuranceChargesField;
+        
+        private bool insuranceChargesFieldSpecified;
+        
+        private decimal totalAdditionalSumField;
+
+        [System.ComponentModel.DescriptionAttribute("Расходы, произведенные покупателем на выплату вознаграждений посреднику (агенту), " +
+            "брокеру, в национальной валюте, за исключением вознаграждений за закупку товаров" +
+            " . гр 13а")]
+        public decimal AgentBonus {
+            get {
+                return this.agentBonusField;
+            }
+            set {
+                this.agentBonusField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AgentBonusSpecified {
+            get {
+                return this.agentBonusFieldSpecified;
+            }
+            set {
+                this.agentBonusFieldSpecified = value;
+            }
+        }
+
+        [System.ComponentModel.DescriptionAttribute("Расходы произведенные покупателем на тару и упаковку. гр 13б")]
+        public decimal PackageExpenses {
+            get {
+                return this.packageExpensesField;
+            }
+            set {
+                this.packageExpensesField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PackageExpensesSpecified {
+            get {
+                return this.packageExpensesFieldSpecified;
+            }
+            set {
+                this.packageExpensesFieldSpecified = value;
+            }
+        }
+
+        [System.ComponentModel.DescriptionAttribute("Стоимость сырья, материалов, деталей, полуфабрикатов и тому подобных предметов, из" +
+            " которых состоят ввозимые товары. гр 14а")]
+        public decimal StoreCost {
+            get {
+                return this.storeCostField;
+            }
+            set {
+                this.storeCostField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool StoreCostSpecified {
+            get {
+                return this.storeCostFieldSpecified;
+            }
+            set {
+                this.storeCostFieldSpecified = value;
+            }
+        }
+
+        [System.ComponentModel.DescriptionAttribute("Стоимость инструментов, штампов, форм и других подобных предметов, использованных п" +
+            "ри производстве ввозимых товаров. гр 14б")]
+        public decimal ProductionToolkitCost {
+            get {
+                return this.productionToolkitCostField;
+            }
+            set {
+                this.productionToolkitCostField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ProductionToolkitCostSpecified {
+            get {
+                return this.productionToolkitCostFieldSpecified;
+            }
+            set {
+                this.productionToolkitCostFieldSpecified = value;
+            }
+        }
+
+        [System.ComponentModel.DescriptionAttribute("Стоимость материалов, израсходованных при производстве ввозимых товаров. гр 14в")]
+        public decimal WorkingStockCost {
+            get {
+                return this.workingStockCostField;
+            }
+            set {
+                this.workingStockCostField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool WorkingStockCostSpecified {
+            get {
+                return this.workingStockCostFieldSpecified;
+            }
+            set {
+                this.workingStockCostFieldSpecified = value;
+            }
+        }
+
+        [System.ComponentModel.DescriptionAttribute("Стоимость проектирования, разработки, инженерной конструкторской работы художествен" +
+            "ного оформления, дизайна, эскизов и чертежей, выполненных вне таможенной территор" +
+            "ии Евразийского экономического союза и необходимых для производства ввозимых тов" +
+            "аров. гр 14г")]
+        public decimal DesignPayment {
+            get {
+                return this.designPaymentField;
+            }
+            set {
+                this.designPaymentField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DesignPaymentSpecified {
+            get {
+                return this.designPaymentFieldSpecified;
+            }
+            set {
+                this.designPaymentFieldSpecified = value;
+            }
+        }
+
+        [System.ComponentModel.DescriptionAttribute("Лицензионные и иные подобные платежи за использование объектов интеллектуальной со" +
+            "бственности - см. графу 9 (а). 15")]
+        public decimal IntellectualPropertyPayment {
+            get {
+                return this.intellectualPropertyPaymentField;
+            }
+            set {
+                this.intellectualPropertyPaymentField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IntellectualPropertyPaymentSpecified {
+            get {
+                return this.intellectualPropertyPaymentFieldSpecified;
+            }
+            set {
+                this.intellectualPropertyPaymentFieldSpecified = value;
+            }
+        }
+
+        [System.ComponentModel.DescriptionAttribute("Часть дохода (выручки), полученного в результате последующей продажи, распоряжения" +
+            " иным способом или использования товаров, которая прямо или косвенно причитаетс" +
+            "я продавцу - см. графу 9 (б) 16")]
+        public decimal SellerIncome {
+            get {
+                return this.sellerIncomeField;
+            }
+            set {
+                this.sellerIncomeField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SellerIncomeSpecified {
+            get {
+                return this.sellerIncomeFieldSpecified;
+            }
+            set {
+                this.sellerIncomeFieldSpecified = value;
+            }
+        }
+
+        [System.ComponentModel.DescriptionAttribute("Расходы по перевозке (транспортировке) товаров до места прибытия товаров на тамож" +
+            "енную территорию Евразийского экономического союза. гр 17")]
+        public decimal BorderTransportCharges {
+            get {
+                return this.borderTransportChargesField;
+            }
+            set {
+                this.borderTransportChargesField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool BorderTransportChargesSpecified {
+            get {
+                return this.borderTransportChargesFieldSpecified;
+            }
+            set {
+                this.borderTransportChargesFieldSpecified = value;
+            }
+        }
+
+        [System.ComponentModel.DescriptionAttribute("Место прибытия / место назначение декларируемых товаров (гр. 17,18)")]
+        public string BorderPlace {
+            get {
+                return this.borderPlaceField;
+            }
+            set {
+                this.borderPlaceField = value;
+            }
+        }
+
+        [System.ComponentModel.DescriptionAttribute("Расходы по погрузке, выгрузке/перегрузке товаров и операциям, связанным с перевозко" +
+            "й до места прибытия товаров на таможенную территорию Евразийского экономического" +
+            " союза. гр 18")]
+        public decimal LoadCharges {
+            get {
+                return this.loadChargesField;
+            }
+            set {
+                this.loadChargesField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LoadChargesSpecified {
+            get {
+                return this.loadChargesFieldSpecified;
+            }
+            set {
+                this.loadChargesFieldSpecified = value;
+            }
+        }
+
+        [System.ComponentModel.DescriptionAttribute("Расходы на страхование в связи с операциями, указанными в графах 17 и 18. гр 19")]
+        public decimal InsuranceCharges {
+            get {
+                return this.insuranceChargesField;
+            }
+            set {
+                this.insuranceChargesField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool InsuranceChargesSpecified {
+            get {
+                return this.insuranceChargesFieldSpecified;
+            }
+            set {
+                this.insuranceChargesFieldSpecified = value;
+            }
+        }
+
+        [System.ComponentModel.DescriptionAttribute("Итого Б в национальной валюте. гр 20")]
+        public decimal TotalAdditionalSum {
+            get {
+                return this.totalAdditionalSumField;
+            }
+            set {
+                this.totalAdditionalSumField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using System.Diagnostics;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using System.ComponentModel;
+
+namespace Album_5_16_1_0 {
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OrganizationType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OrganizationType1))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SubjectBranchDetailsType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AEODeclarantDetailsType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GoodsShipmentSubjectDetailsType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ESADout_CUFinancialAdjustingResponsiblePersonType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ESADout_CUCarrierType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OrganizationWBankType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GtdPersonType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SubjectBaseDetailsType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SubjectDetailsType))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CommonAggregateTypes:5.10.0")]
+    [GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [DescriptionAttribute("Реквизиты организации. Базовый класс")]
+    [SerializableAttribute()]
+    [XmlIncludeAttribute(typeof(SubjectBaseDetailsType1))]
+    public class OrganizationBaseType {
+        
+        private string organizationNameField;
+        
+        private string shortNameField;
+        
+        private string organizationLanguageField;
+        
+        private object itemField;
+        
+        [DescriptionAttribute("Наименование организации / ФИО физического лица")]
+        public string OrganizationName {
+            get {
+                return this.organizationNameField;
+            }
+            set {
+                this.organizationNameField = value;
+            }
+        }
+        
+        [DescriptionAttribute("Краткое наименование организации")]
+        public string ShortName {
+            get {
+                return this.shortNameField;
+            }
+            set {
+                this.shortNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [DescriptionAttribute("Код языка для заполнения наименования ")]
+        public string OrganizationLanguage {
+            get {
+                return this.organizationLanguageField;
+            }
+            set {
+                this.organizationLanguageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("KGOrganizationFeatures", typeof(KGOrganizationFeaturesType))]
+        [System.Xml.Serialization.XmlElementAttribute("RAOrganizationFeatures", typeof(RAOrganizationFeaturesType))]
+        [System.Xml.Serialization.XmlElementAttribute("RBOrganizationFeatures", typeof(RBOrganizationFeaturesType))]
+        [System.Xml.Serialization.XmlElementAttribute("RFOrganizationFeatures", typeof(RFOrganizationFeaturesType))]
+        [System.Xml.Serialization.XmlElementAttribute("RKOrganizationFeatures", typeof(RKOrganizationFeaturesType))]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,77 @@
+namespace Album_5_16_1_0
+{
+    using System;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Collections.ObjectModel;
+    using System.Xml.Schema;
+    using System.ComponentModel;
+    
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CUESADCommonAggregateTypesCust:5.16.0")]
+    [Description("Сведения о грузе, таре, упаковке, поддоне")]
+    public class PackagePalleteInformationType {
+        
+        private string infoKindCodeField;
+        
+        private string palleteCodeField;
+        
+        private string palleteQuantityField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> cargoDescriptionTextField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [Description("Кодовое обозначение вида информации ( 0 – сведения об упаковке;\n1 – сведения о таре;\n2 – сведения о грузе;\n3 – сведения о поддонах;\n4 – сведен" +
+            "ия об индивидуальной упаковке)")]
+        public string InfoKindCode {
+            get {
+                return this.infoKindCodeField;
+            }
+            set {
+                this.infoKindCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [Description("Код вида груза, упаковки или упаковочного материала")]
+        public string PalleteCode {
+            get {
+                return this.palleteCodeField;
+            }
+            set {
+                this.palleteCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        [Description("Количество упаковок, поддонов")]
+        public string PalleteQuantity {
+            get {
+                return this.palleteQuantityField;
+            }
+            set {
+                this.palleteQuantityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CargoDescriptionText")]
+        [Description("Описание")]
+        public System.Collections.ObjectModel.ObservableCollection<string> CargoDescriptionText {
+            get {
+                return this.cargoDescriptionTextField;
+            }
+            set {
+                this.cargoDescriptionTextField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,370 @@
+namespace Album_5_8_0_0
+{
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+
+    using System.Collections.ObjectModel;
+
+    using System;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CUESADCommonAggregateTypesCust:5.8.0")]
+    [XmlIncludeAttribute(typeof(ESADout_CUGoodsType))]
+    [Description("Сведения о товаре")]
+    public class CUESADGoodsItemType : GoodsItemBaseType {
+        
+        private string goodsTNVEDCodeField;
+        
+        private string goodsClassificationCodeField;
+        
+        private string additionalSignField;
+        
+        private string intellectPropertySignField;
+        
+        private ObservableCollection<string> restrictionSignField;
+        
+        private System.DateTime beginPeriodDateField;
+        
+        private bool beginPeriodDateFieldSpecified;
+        
+        private System.DateTime endPeriodDateField;
+        
+        private bool endPeriodDateFieldSpecified;
+        
+        private string originCountryCodeField;
+        
+        private string originCountryNameField;
+        
+        private string customsCostCorrectMethodField;
+        
+        private string goodsAddTNVEDCodeField;
+        
+        private System.DateTime deliveryTimeField;
+        
+        private bool deliveryTimeFieldSpecified;
+        
+        private System.DateTime deliveryTimeENDField;
+        
+        private bool deliveryTimeENDFieldSpecified;
+        
+        private decimal additionalSheetCountField;
+        
+        private bool additionalSheetCountFieldSpecified;
+        
+        private decimal quantityFactField;
+        
+        private bool quantityFactFieldSpecified;
+        
+        private string oilFieldField;
+        
+        private string tNVEDContractField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<DeliveryTermsType> cUESADDeliveryTermsField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<GoodsGroupDescriptionType> goodsGroupDescriptionField;
+        
+        private CUPreferenciiType preferenciiField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<GoodsSTZType> goodsSTZField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [Description("Код товара по ТН ВЭД ЕАЭС. Гр.33 первый раздел")]
+        public string GoodsTNVEDCode {
+            get {
+                return this.goodsTNVEDCodeField;
+            }
+            set {
+                this.goodsTNVEDCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [Description("Особенность классификации кода: 1 - общий «О», 2 - товар списка. В остальных сл"+
+            "учаях не заполняется")]
+        public string GoodsClassificationCode {
+            get {
+                return this.goodsClassificationCodeField;
+            }
+            set {
+                this.goodsClassificationCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [Description("Дополнительный признак нетарифного регулирования («С»). Гр.33 второй раздел")]
+        public string AdditionalSign {
+            get {
+                return this.additionalSignField;
+            }
+            set {
+                this.additionalSignField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [Description("Признак объекта интеллектуальной собственности («И»). Гр.33 второй раздел  в ДТ")]
+        public string IntellectPropertySign {
+            get {
+                return this.intellectPropertySignField;
+            }
+            set {
+                this.intellectPropertySignField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("RestrictionSign", DataType="token")]
+        [Description("Буквенный код соблюдения запретов и ограничений в соответствии с классификатором"+
+            ". Для РК")]
+        public System.Collections.ObjectModel.ObservableCollection<string> RestrictionSign {
+            get {
+                return this.restrictionSignField;
+            }
+            set {
+                this.restrictionSignField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        [Description("Дата начала периода (ОПД)")]
+        public System.DateTime BeginPeriodDate {
+            get {
+                return this.beginPeriodDateField;
+            }
+            set {
+                this.beginPeriodDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool BeginPeriodDateSpecified {
+            get {
+                return this.beginPeriodDateFieldSpecified;
+            }
+            set {
+                this.beginPeriodDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        [Description("Дата окончания периода (ОПД)")]
+        public System.DateTime EndPeriodDate {
+            get {
+                return this.endPeriodDateField;
+            }
+            set {
+                this.endPeriodDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EndPeriodDateSpecified {
+            get {
+                return this.endPeriodDateFieldSpecified;
+            }
+            set {
+                this.endPeriodDateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [Description("Код страны происхождения в соответствии с классификатором стран мира / «EU» / 0"+
+            "0 (неизвестна).  Гр.34")]
+        public string OriginCountryCode {
+            get {
+                return this.originCountryCodeField;
+            }
+            set {
+                this.originCountryCodeField = value;
+            }
+        }
+        
+        [Description("Краткое название страны происхождения / экономического союза")]
+        public string OriginCountryName {
+            get {
+                return this.originCountryNameField;
+            }
+            set {
+                this.originCountryNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [Description("Код метода определения таможенной стоимости. В соответствии с классификатором м"+
+            "етодов определения таможенной стоимости. Гр. 43")]
+        public string CustomsCostCorrectMethod {
+            get {
+                return this.customsCostCorrectMethodField;
+            }
+            set {
+                this.customsCostCorrectMethodField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [Description("Код  товара в соответствии с классификатором дополнительной таможенной информаци"+
+            "и")]
+        public string GoodsAddTNVEDCode {
+            get {
+                return this.goodsAddTNVEDCodeField;
+            }
+            set {
+                this.goodsAddTNVEDCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        [Description("Дата начала периода поставки. (элемент 7 гр. 31 ДТ)")]
+        public System.DateTime DeliveryTime {
+            get {
+                return this.deliveryTimeField;
+            }
+            set {
+                this.deliveryTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DeliveryTimeSpecified {
+            get {
+                return this.deliveryTimeFieldSpecified;
+            }
+            set {
+                this.deliveryTimeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        [Description("Дата окончания периода поставки. (элемент 7 гр. 31 ДТ)")]
+        public System.DateTime DeliveryTimeEND {
+            get {
+                return this.deliveryTimeENDField;
+            }
+            set {
+                this.deliveryTimeENDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DeliveryTimeENDSpecified {
+            get {
+                return this.deliveryTimeENDFieldSpecified;
+            }
+            set {
+                this.deliveryTimeENDFieldSpecified = value;
+            }
+        }
+        
+        [Description("Порядковый номер листа (первый подраздел гр.3)")]
+        public decimal AdditionalSheetCount {
+            get {
+                return this.additionalSheetCountField;
+            }
+            set {
+                this.additionalSheetCountField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AdditionalSheetCountSpecified {
+            get {
+                return this.additionalSheetCountFieldSpecified;
+            }
+            set {
+                this.additionalSheetCountFieldSpecified = value;
+            }
+        }
+        
+        [Description("Количество товаров, фактически переданных покупателю в соответствии с условиями"+
+            " поставки (элемент 8 гр. 31 ДТ)")]
+        public decimal QuantityFact {
+            get {
+                return this.quantityFactField;
+            }
+            set {
+                this.quantityFactField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool QuantityFactSpecified {
+            get {
+                return this.quantityFactFieldSpecified;
+            }
+            set {
+                this.quantityFactFieldSpecified = value;
+            }
+        }
+        
+        [Description("Сведения о месторождении товара")]
+        public string OilField {
+            get {
+                return this.oilFieldField;
+            }
+            set {
+                this.oilFieldField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [Description("Код товара ТН ВЭД, действующий на дату заключения контрактов с недропользователем"+
+            ". Для РК")]
+        public string TNVEDContract {
+            get {
+                return this.tNVEDContractField;
+            }
+            set {
+                this.tNVEDContractField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("CUESADDeliveryTerms")]
+        [Description("Условия поставки товаров. Гр.31 пятый подраздел")]
+        public System.Collections.ObjectModel.ObservableCollection<DeliveryTermsType> CUESADDeliveryTerms {
+            get {
+                return this.cUESADDeliveryTermsField;
+            }
+            set {
+                this.cUESADDeliveryTermsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("GoodsGroupDescription")]
+        [Description("Описание и характеристика товаров / Описание группы товаров одного наименования"+
+            " с отличающимися от других групп характеристиками")]
+        public System.Collections.ObjectModel.ObservableCollection<GoodsGroupDescriptionType> GoodsGroupDescription {
+            get {
+                return this.goodsGroupDescriptionField;
+            }
+            set {
+                this.goodsGroupDescriptionField = value;
+            }
+        }
+        
+        [Description("Преференции в соответствии с классификатором льгот по уплате таможенных платежей"+
+            ". Гр.36")]
+        public CUPreferenciiType Preferencii {
+            get {
+                return this.preferenciiField;
+            }
+            set {
+                this.preferenciiField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("GoodsSTZ")]
+        [Description("Сведения о товарах, помещенных под таможенную процедуру СТЗ или свободного склад"+
+            "а. гр 31 п 11. Для РК и РФ")]
+        public System.Collections.ObjectModel.ObservableCollection<GoodsSTZType> GoodsSTZ {
+            get {
+                return this.goodsSTZField;
+            }
+            set {
+                this.goodsSTZField = value;
+            }
+        }
+    }
+}

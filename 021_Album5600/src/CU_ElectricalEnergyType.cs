@@ -1,0 +1,43 @@
+namespace Album_5_6_0_0 {
+    using System.Xml.Serialization;
+    using System;
+    using System.ComponentModel;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CUESADCommonAggregateTypesCust:5.6.0")]
+    [System.ComponentModel.DescriptionAttribute("Сведения о количестве принятой и переданной электроэнергии за отчетный период")]
+    public partial class CU_ElectricalEnergyType {
+        
+        private decimal electricalEnergyQuantityField;
+        
+        private string qualifierCodeField;
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Количество электроэнергии")]
+        public decimal ElectricalEnergyQuantity {
+            get {
+                return this.electricalEnergyQuantityField;
+            }
+            set {
+                this.electricalEnergyQuantityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.DescriptionAttribute("Код единицы измерения")]
+        public string QualifierCode {
+            get {
+                return this.qualifierCodeField;
+            }
+            set {
+                this.qualifierCodeField = value;
+            }
+        }
+    }
+}

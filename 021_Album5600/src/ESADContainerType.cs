@@ -1,0 +1,59 @@
+namespace Album_5_6_0_0 {
+    using System.Xml.Serialization;
+    using System;
+    using System.ComponentModel;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CUESADCommonAggregateTypesCust:5.6.0")]
+    [System.ComponentModel.DescriptionAttribute("Сведения о контейнерах")]
+    public partial class ESADContainerType {
+        
+        private string containerQuantityField;
+        
+        private string containerKindField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<ContainerNumberType> containerNumberField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        [System.ComponentModel.DescriptionAttribute("Количество контейнеров")]
+        public string ContainerQuantity {
+            get {
+                return this.containerQuantityField;
+            }
+            set {
+                this.containerQuantityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.DescriptionAttribute("Тип контейнера в соответствии с классификатором видов груза, упаковки и упаковочных м" +
+            "атериалов")]
+        public string ContainerKind {
+            get {
+                return this.containerKindField;
+            }
+            set {
+                this.containerKindField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ContainerNumber")]
+        [System.ComponentModel.DescriptionAttribute("Номер контейнера")]
+        public System.Collections.ObjectModel.ObservableCollection<ContainerNumberType> ContainerNumber {
+            get {
+                return this.containerNumberField;
+            }
+            set {
+                this.containerNumberField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,61 @@
+namespace Album_5_6_0_0 {
+    using System.Xml.Serialization;
+    using System;
+    using System.ComponentModel;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CUESADCommonAggregateTypesCust:5.6.0")]
+    [System.ComponentModel.DescriptionAttribute("Процедура")]
+    public partial class ESADCustomsProcedureType {
+        
+        private string mainCustomsModeCodeField;
+        
+        private string precedingCustomsModeCodeField;
+        
+        private string goodsTransferFeatureField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.DescriptionAttribute("Код заявляемой таможенной процедуры в соответствии с классификатором видов таможен" +
+            "ных  процедур / «00» - для припасов")]
+        public string MainCustomsModeCode {
+            get {
+                return this.mainCustomsModeCodeField;
+            }
+            set {
+                this.mainCustomsModeCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.DescriptionAttribute("Код предшествующей таможенной процедуры в соответствии с классификатором видов тамо" +
+            "женных процедур / «00» - для припасов")]
+        public string PrecedingCustomsModeCode {
+            get {
+                return this.precedingCustomsModeCodeField;
+            }
+            set {
+                this.precedingCustomsModeCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.DescriptionAttribute("Особенность перемещения товаров в соответствии с классификатором особенностей пере" +
+            "мещения товаров")]
+        public string GoodsTransferFeature {
+            get {
+                return this.goodsTransferFeatureField;
+            }
+            set {
+                this.goodsTransferFeatureField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,195 @@
+namespace Album_5_6_0_0 {
+    using System;
+    
+    
+    /// <summary>
+    /// Основа расчета таможенной стоимости по методу 1. Гр. А (11, 12)
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CUESADDTSCommonAggregateTypes:5.6.0")]
+    [System.ComponentModel.DescriptionAttribute("Основа расчета таможенной стоимости по методу 1. Гр. А (11, 12)")]
+    public class Method1CalculationBasisType {
+        
+        private decimal dealCurrencyAmountField;
+        
+        private string dealCurrencyCodeField;
+        
+        private decimal dealNationalAmountField;
+        
+        private decimal dealCurrencyRateField;
+        
+        private string currencyQuantityField;
+        
+        private decimal indirectNationalPaymentField;
+        
+        private bool indirectNationalPaymentFieldSpecified;
+        
+        private string indirectCurrencyCodeField;
+        
+        private decimal indirectCurrencyRateField;
+        
+        private bool indirectCurrencyRateFieldSpecified;
+        
+        private string indirectCurrencyQuantityField;
+        
+        private decimal basisNationalAmountField;
+
+        /// <summary>
+        /// Цена, фактически уплаченная или подлежащая уплате в валюте счета. гр11a
+        /// </summary>
+        [System.ComponentModel.DescriptionAttribute("Цена, фактически уплаченная или подлежащая уплате в валюте счета. гр11a")]
+        public decimal DealCurrencyAmount {
+            get {
+                return this.dealCurrencyAmountField;
+            }
+            set {
+                this.dealCurrencyAmountField = value;
+            }
+        }
+
+        /// <summary>
+        /// Трехзначный буквенный код валюты счета, в соответствии с классификатором валют 
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.DescriptionAttribute("Трехзначный буквенный код валюты счета, в соответствии с классификатором валют ")]
+        public string DealCurrencyCode {
+            get {
+                return this.dealCurrencyCodeField;
+            }
+            set {
+                this.dealCurrencyCodeField = value;
+            }
+        }
+
+        /// <summary>
+        /// Цена сделки в национальной валюте
+        /// </summary>
+        [System.ComponentModel.DescriptionAttribute("Цена сделки в национальной валюте")]
+        public decimal DealNationalAmount {
+            get {
+                return this.dealNationalAmountField;
+            }
+            set {
+                this.dealNationalAmountField = value;
+            }
+        }
+
+        /// <summary>
+        /// Курс пересчета
+        /// </summary>
+        [System.ComponentModel.DescriptionAttribute("Курс пересчета")]
+        public decimal DealCurrencyRate {
+            get {
+                return this.dealCurrencyRateField;
+            }
+            set {
+                this.dealCurrencyRateField = value;
+            }
+        }
+
+        /// <summary>
+        /// Количество единиц валюты, для которой указан курс для РБ
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        [System.ComponentModel.DescriptionAttribute("Количество единиц валюты, для которой указан курс для РБ")]
+        public string CurrencyQuantity {
+            get {
+                return this.currencyQuantityField;
+            }
+            set {
+                this.currencyQuantityField = value;
+            }
+        }
+
+        /// <summary>
+        /// Косвенные платежи в национальной валюте. 11б
+        /// </summary>
+        [System.ComponentModel.DescriptionAttribute("Косвенные платежи в национальной валюте. 11б")]
+        public decimal IndirectNationalPayment {
+            get {
+                return this.indirectNationalPaymentField;
+            }
+            set {
+                this.indirectNationalPaymentField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IndirectNationalPaymentSpecified {
+            get {
+                return this.indirectNationalPaymentFieldSpecified;
+            }
+            set {
+                this.indirectNationalPaymentFieldSpecified = value;
+            }
+        }
+
+        /// <summary>
+        /// Трехзначный буквенный код валюты косвенных платежей, в соответствии с классификатором валют
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.DescriptionAttribute("Трехзначный буквенный код валюты косвенных платежей, в соответствии с классификато" +
+            "ром валют")]
+        public string IndirectCurrencyCode {
+            get {
+                return this.indirectCurrencyCodeField;
+            }
+            set {
+                this.indirectCurrencyCodeField = value;
+            }
+        }
+
+        /// <summary>
+        /// Курс пересчета
+        /// </summary>
+        [System.ComponentModel.DescriptionAttribute("Курс пересчета")]
+        public decimal IndirectCurrencyRate {
+            get {
+                return this.indirectCurrencyRateField;
+            }
+            set {
+                this.indirectCurrencyRateField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IndirectCurrencyRateSpecified {
+            get {
+                return this.indirectCurrencyRateFieldSpecified;
+            }
+            set {
+                this.indirectCurrencyRateFieldSpecified = value;
+            }
+        }
+
+        /// <summary>
+        /// Количество единиц валюты, для которой указан курс для РБ
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        [System.ComponentModel.DescriptionAttribute("Количество единиц валюты, для которой указан курс для РБ")]
+        public string IndirectCurrencyQuantity {
+            get {
+                return this.indirectCurrencyQuantityField;
+            }
+            set {
+                this.indirectCurrencyQuantityField = value;
+            }
+        }
+
+        /// <summary>
+        /// Итого гр. А в национальной валюте. гр 12
+        /// </summary>
+        [System.ComponentModel.DescriptionAttribute("Итого гр. А в национальной валюте. гр 12")]
+        public decimal BasisNationalAmount {
+            get {
+                return this.basisNationalAmountField;
+            }
+            set {
+                this.basisNationalAmountField = value;
+            }
+        }
+    }
+}

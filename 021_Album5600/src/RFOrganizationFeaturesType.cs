@@ -1,0 +1,52 @@
+namespace Album_5_6_0_0 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CommonAggregateTypes:5.6.0")]
+    [System.ComponentModel.Description("Сведения об организации. Особенности Российской Федерации")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Serializable()]
+    public class RFOrganizationFeaturesType {
+        
+        private string oGRNField;
+        
+        private string iNNField;
+        
+        private string kPPField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.Description("ОГРН/ОГРНИП. Основной государственный регистрационный  номер")]
+        public string OGRN {
+            get {
+                return this.oGRNField;
+            }
+            set {
+                this.oGRNField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.Description("ИНН - Индивидуальный номер налогоплательщика")]
+        public string INN {
+            get {
+                return this.iNNField;
+            }
+            set {
+                this.iNNField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.Description("КПП - Код причины постановки на учет")]
+        public string KPP {
+            get {
+                return this.kPPField;
+            }
+            set {
+                this.kPPField = value;
+            }
+        }
+    }
+}

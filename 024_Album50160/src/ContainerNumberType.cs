@@ -1,0 +1,42 @@
+namespace Album_5_0_16_0
+{
+    using System.Xml.Serialization;
+    using System.ComponentModel;
+    /// <summary>
+    ///Номер контейнера
+    ///</summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CUESADCommonAggregateTypesCust:5.0.7")]
+    [Description("Номер контейнера")]
+    public class ContainerNumberType {
+        
+        private string containerIdentificarorField;
+        
+        private string fullIndicatorField;
+        
+        [Description("Номер (идентификатор) контейнера.")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string ContainerIdentificaror {
+            get {
+                return this.containerIdentificarorField;
+            }
+            set {
+                this.containerIdentificarorField = value;
+            }
+        }
+        
+        [Description("Признак заполнения контейнера. 1 - товар занимает весь контейнер  2- товар занимает часть контейнера")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string FullIndicator {
+            get {
+                return this.fullIndicatorField;
+            }
+            set {
+                this.fullIndicatorField = value;
+            }
+        }
+    }
+}

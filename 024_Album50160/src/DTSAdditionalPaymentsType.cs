@@ -1,0 +1,77 @@
+namespace Album_5_0_16_0
+{
+    using System.CodeDom.Compiler;
+    using System.Collections.ObjectModel;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.Versioning;
+    using System;
+    using System.Xml.Serialization;
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace=@"urn:customs.ru:CUESADDTSCommonAggregateTypes:5.0.7")]
+    [GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [DescriptionAttribute("Платежи за использование интеллектуальной собственности и условия передачи час" +
+        "ти дохода продавцу. гр.9.")]
+    public class DTSAdditionalPaymentsType {
+        
+        private string column9AField;
+        
+        private string column9BField;
+        
+        private ObservableCollection<string> paymentDescriptionField;
+        
+        private ObservableCollection<string> paymentConditionDescriptionField;
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [DescriptionAttribute("Графа 9а")]
+        public string Column9A {
+            get {
+                return this.column9AField;
+            }
+            set {
+                this.column9AField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [DescriptionAttribute("Графа 9б")]
+        public string Column9B {
+            get {
+                return this.column9BField;
+            }
+            set {
+                this.column9BField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PaymentDescription")]
+        [DescriptionAttribute("Подробности платежей за использование интеллектуальной собственности. гр.9" +
+            "а.")]
+        public ObservableCollection<string> PaymentDescription {
+            get {
+                return this.paymentDescriptionField;
+            }
+            set {
+                this.paymentDescriptionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PaymentConditionDescription")]
+        [DescriptionAttribute("Подробности условий передачи части дохода прямо или косвенно продавцу. гр." +
+            "9б")]
+        public ObservableCollection<string> PaymentConditionDescription {
+            get {
+                return this.paymentConditionDescriptionField;
+            }
+            set {
+                this.paymentConditionDescriptionField = value;
+            }
+        }
+    }
+}

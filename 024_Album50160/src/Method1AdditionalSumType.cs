@@ -1,0 +1,324 @@
+namespace Album_5_0_16_0
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.Versioning;
+    using System;
+    using System.Xml.Serialization;
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace=@"urn:customs.ru:CUESADDTSCommonAggregateTypes:5.0.7")]
+    [GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [DescriptionAttribute("Дополнительные начисления. Гр. Б (13-20)")]
+    public class Method1AdditionalSumType {
+        
+        private decimal agentBonusField;
+        
+        private bool agentBonusFieldSpecified;
+        
+        private decimal packageExpensesField;
+        
+        private bool packageExpensesFieldSpecified;
+        
+        private decimal storeCostField;
+        
+        private bool storeCostFieldSpecified;
+        
+        private decimal productionToolkitCostField;
+        
+        private bool productionToolkitCostFieldSpecified;
+        
+        private decimal workingStockCostField;
+        
+        private bool workingStockCostFieldSpecified;
+        
+        private decimal designPaymentField;
+        
+        private bool designPaymentFieldSpecified;
+        
+        private decimal intellectualPropertyPaymentField;
+        
+        private bool intellectualPropertyPaymentFieldSpecified;
+        
+        private decimal sellerIncomeField;
+        
+        private bool sellerIncomeFieldSpecified;
+        
+        private decimal borderTransportChargesField;
+        
+        private bool borderTransportChargesFieldSpecified;
+        
+        private string borderPlaceField;
+        
+        private decimal loadChargesField;
+        
+        private bool loadChargesFieldSpecified;
+        
+        private decimal insuranceChargesField;
+        
+        private bool insuranceChargesFieldSpecified;
+        
+        private decimal totalAdditionalSumField;
+        
+        [DescriptionAttribute("Расходы, произведенные   покупателем на вознаграждения расходы в посреднику" +
+            " (агенту),национальной брокеру, за исключением валюте, вознаграждений за закупку" +
+            " товаров . гр 13а")]
+        public decimal AgentBonus {
+            get {
+                return this.agentBonusField;
+            }
+            set {
+                this.agentBonusField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AgentBonusSpecified {
+            get {
+                return this.agentBonusFieldSpecified;
+            }
+            set {
+                this.agentBonusFieldSpecified = value;
+            }
+        }
+        
+        [DescriptionAttribute("Расходы произведенные   покупателем на тару и упаковку. гр 13б")]
+        public decimal PackageExpenses {
+            get {
+                return this.packageExpensesField;
+            }
+            set {
+                this.packageExpensesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PackageExpensesSpecified {
+            get {
+                return this.packageExpensesFieldSpecified;
+            }
+            set {
+                this.packageExpensesFieldSpecified = value;
+            }
+        }
+        
+        [DescriptionAttribute("Стоимость сырья, материалов, деталей, полуфабрикатов и тому подобных предме" +
+            "тов, из которых состоят ввозимые товары. гр 14а")]
+        public decimal StoreCost {
+            get {
+                return this.storeCostField;
+            }
+            set {
+                this.storeCostField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool StoreCostSpecified {
+            get {
+                return this.storeCostFieldSpecified;
+            }
+            set {
+                this.storeCostFieldSpecified = value;
+            }
+        }
+        
+        [DescriptionAttribute("Стоимость инструментов, штампов, форм и других подобных предметов, использо" +
+            "ванных при производстве ввозимых товаров. гр 14б")]
+        public decimal ProductionToolkitCost {
+            get {
+                return this.productionToolkitCostField;
+            }
+            set {
+                this.productionToolkitCostField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ProductionToolkitCostSpecified {
+            get {
+                return this.productionToolkitCostFieldSpecified;
+            }
+            set {
+                this.productionToolkitCostFieldSpecified = value;
+            }
+        }
+        
+        [DescriptionAttribute("Стоимость материалов, израсходованных при производстве ввозимых товаров. гр" +
+            " 14в")]
+        public decimal WorkingStockCost {
+            get {
+                return this.workingStockCostField;
+            }
+            set {
+                this.workingStockCostField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool WorkingStockCostSpecified {
+            get {
+                return this.workingStockCostFieldSpecified;
+            }
+            set {
+                this.workingStockCostFieldSpecified = value;
+            }
+        }
+        
+        [DescriptionAttribute("Стоимость проектирования, разработки, инженерной конструкторской работы х" +
+            "удожественного оформления, дизайна, эскизов и чертежей, выполненных вне единой т" +
+            "аможенной территории Таможенного союза и  необходимых для производства ввозимых" +
+            " товаров. гр 14г.")]
+        public decimal DesignPayment {
+            get {
+                return this.designPaymentField;
+            }
+            set {
+                this.designPaymentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DesignPaymentSpecified {
+            get {
+                return this.designPaymentFieldSpecified;
+            }
+            set {
+                this.designPaymentFieldSpecified = value;
+            }
+        }
+        
+        [DescriptionAttribute("Лицензионные и иные подобные платежи за использование объектов интеллекту" +
+            "альной собственности - см. графу 9 (а). 15")]
+        public decimal IntellectualPropertyPayment {
+            get {
+                return this.intellectualPropertyPaymentField;
+            }
+            set {
+                this.intellectualPropertyPaymentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IntellectualPropertyPaymentSpecified {
+            get {
+                return this.intellectualPropertyPaymentFieldSpecified;
+            }
+            set {
+                this.intellectualPropertyPaymentFieldSpecified = value;
+            }
+        }
+        
+        [DescriptionAttribute("Часть дохода (выручки), полученного в результате последующей продажи, расп" +
+            "оряжения иным способом или использования товаров, которая прямо или косвенно пр" +
+            "ичитается  продавцу - см. графу 9 (б) 16")]
+        public decimal SellerIncome {
+            get {
+                return this.sellerIncomeField;
+            }
+            set {
+                this.sellerIncomeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SellerIncomeSpecified {
+            get {
+                return this.sellerIncomeFieldSpecified;
+            }
+            set {
+                this.sellerIncomeFieldSpecified = value;
+            }
+        }
+        
+        [DescriptionAttribute("Расходы по перевозке (транспортировке) товаров до места прибытия на таможе" +
+            "нную территорию Таможенного союза. гр 17")]
+        public decimal BorderTransportCharges {
+            get {
+                return this.borderTransportChargesField;
+            }
+            set {
+                this.borderTransportChargesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool BorderTransportChargesSpecified {
+            get {
+                return this.borderTransportChargesFieldSpecified;
+            }
+            set {
+                this.borderTransportChargesFieldSpecified = value;
+            }
+        }
+        
+        [DescriptionAttribute("Место прибытия  / место назначение декларируемых товаров (гр. 17,18)")]
+        public string BorderPlace {
+            get {
+                return this.borderPlaceField;
+            }
+            set {
+                this.borderPlaceField = value;
+            }
+        }
+        
+        [DescriptionAttribute("Расходы по погрузке, выгрузке/перегрузке товаров и операциям, связанным с " +
+            "перевозкой до места прибытия на таможенную территорию Таможенного союза. гр 18."+
+            "")]
+        public decimal LoadCharges {
+            get {
+                return this.loadChargesField;
+            }
+            set {
+                this.loadChargesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LoadChargesSpecified {
+            get {
+                return this.loadChargesFieldSpecified;
+            }
+            set {
+                this.loadChargesFieldSpecified = value;
+            }
+        }
+        
+        [DescriptionAttribute("Расходы на страхование в связи с операциями, указанными в графах 17 и 18." +
+            " гр 19")]
+        public decimal InsuranceCharges {
+            get {
+                return this.insuranceChargesField;
+            }
+            set {
+                this.insuranceChargesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool InsuranceChargesSpecified {
+            get {
+                return this.insuranceChargesFieldSpecified;
+            }
+            set {
+                this.insuranceChargesFieldSpecified = value;
+            }
+        }
+        
+        [DescriptionAttribute("Итого Б в национальной валюте. гр 20.")]
+        public decimal TotalAdditionalSum {
+            get {
+                return this.totalAdditionalSumField;
+            }
+            set {
+                this.totalAdditionalSumField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,141 @@
+namespace Album_5_12_0_0 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CUESADCommonAggregateTypesCust:5.12.0")]
+    [System.ComponentModel.DescriptionAttribute("Сведения об остатке квоты в денежном выражении. Заполняется в случае, если квота у" +
+        "становлена в денежном выражении")]
+    public class ESADCurrencyQuotaType {
+        
+        private decimal quotaCurrencyQuantityField;
+        
+        private string quotaCurrencyCodeField;
+        
+        private string quotaCurrencyNameField;
+
+        [System.ComponentModel.DescriptionAttribute("Остаток квоты в валюте")]
+        public decimal QuotaCurrencyQuantity {
+            get {
+                return this.quotaCurrencyQuantityField;
+            }
+            set {
+                this.quotaCurrencyQuantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.DescriptionAttribute(@"Цифровой код валюты квоты в соответствии с классификатором кодов валют")]
+        public string QuotaCurrencyCode {
+            get {
+                return this.quotaCurrencyCodeField;
+            }
+            set {
+                this.quotaCurrencyCodeField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Наименование валюты квоты")]
+        public string QuotaCurrencyName {
+            get {
+                return this.quotaCurrencyNameField;
+            }
+            set {
+                this.quotaCurrencyNameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CUESADCommonAggregateTypesCust:5.12.0")]
+    [System.ComponentModel.DescriptionAttribute(@"Сведения об остатке квоты, выраженные в количестве продукта. Заполняется в случае, если квота указывается в единицах измерения")]
+    public class ESADProductQuantityQuotaType {
+        
+        private decimal quotaQuantityField;
+        
+        private string quotaMeasureUnitQualifierCodeField;
+        
+        private string quotaMeasurementNameField;
+
+        [System.ComponentModel.DescriptionAttribute("Остаток квоты в единице измерения")]
+        public decimal QuotaQuantity {
+            get {
+                return this.quotaQuantityField;
+            }
+            set {
+                this.quotaQuantityField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.DescriptionAttribute("Код единицы измерения квоты в соответствии с классификатором единиц измерения")]
+        public string QuotaMeasureUnitQualifierCode {
+            get {
+                return this.quotaMeasureUnitQualifierCodeField;
+            }
+            set {
+                this.quotaMeasureUnitQualifierCodeField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Наименование единицы измерения квоты")]
+        public string QuotaMeasurementName {
+            get {
+                return this.quotaMeasurementNameField;
+            }
+            set {
+                this.quotaMeasurementNameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CUESADCommonAggregateTypesCust:5.12.0")]
+    [System.ComponentModel.DescriptionAttribute("Квота")]
+    public class ESADGoodsQuotaType {
+        
+        private System.Collections.ObjectModel.ObservableCollection<ESADProductQuantityQuotaType> eSADProductQuantityQuotaField;
+        
+        private ESADCurrencyQuotaType eSADCurrencyQuotaField;
+        
+        private SupplementaryQuantityType supplementaryGoodsQuantityField;
+
+        [System.Xml.Serialization.XmlElementAttribute("ESADProductQuantityQuota")]
+        [System.ComponentModel.DescriptionAttribute(@"Сведения об остатке квоты, выраженные в количестве продукта. Заполняется в случае, если квота указывается в единицах измерения")]
+        public System.Collections.ObjectModel.ObservableCollection<ESADProductQuantityQuotaType> ESADProductQuantityQuota {
+            get {
+                return this.eSADProductQuantityQuotaField;
+            }
+            set {
+                this.eSADProductQuantityQuotaField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute(@"Сведения об остатке квоты в стоимостном выражении. Заполняется в случае, если квота установлена в стоимостном выражении")]
+        public ESADCurrencyQuotaType ESADCurrencyQuota {
+            get {
+                return this.eSADCurrencyQuotaField;
+            }
+            set {
+                this.eSADCurrencyQuotaField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Количество декларируемого товара в единице измерения, необходимое для списания кв" +
+            "оты. Для РК")]
+        public SupplementaryQuantityType SupplementaryGoodsQuantity {
+            get {
+                return this.supplementaryGoodsQuantityField;
+            }
+            set {
+                this.supplementaryGoodsQuantityField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+namespace Album_5_12_0_0 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:Information:CustomsDocuments:ESADout_CU:5.12.0")]
+    [System.ComponentModel.DescriptionAttribute("Сведения о декларанте товаров")]
+    public partial class ESADout_CUDeclarantType : CUOrganizationType {
+        
+        private CUBranchDescriptionType branchDescriptionField;
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Сведения об обособленном подразделении")]
+        public CUBranchDescriptionType BranchDescription {
+            get {
+                return this.branchDescriptionField;
+            }
+            set {
+                this.branchDescriptionField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+namespace Album_5_12_0_0 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:Information:CustomsDocuments:Inventory:5.11.0")]
+    [System.ComponentModel.DescriptionAttribute("Сведения о лице, подающем документ(ы)")]
+    public partial class GtdPersonType : OrganizationBaseType {
+        
+        private string branchOrganizationNameField;
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Наименование обособленного подразделения.")]
+        public string BranchOrganizationName {
+            get {
+                return this.branchOrganizationNameField;
+            }
+            set {
+                this.branchOrganizationNameField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace Album_5_1_0_0 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.ComponentModel.DescriptionAttribute("Сведения о перевозчике")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:Information:CustomsDocuments:ESADout_CU:5.1.0")]
+    public class ESADout_CUCarrierType : CUOrganizationType {
+        
+        private DriverInformationType eSADout_CUDriverInformationField;
+        
+        /// <remarks/>
+        [System.ComponentModel.DescriptionAttribute("Информация о водителях транспортных средств. Заполняется при транзите товаров автомобил" +
+            "ьным транспортом")]
+        public DriverInformationType ESADout_CUDriverInformation {
+            get {
+                return this.eSADout_CUDriverInformationField;
+            }
+            set {
+                this.eSADout_CUDriverInformationField = value;
+            }
+        }
+    }
+}

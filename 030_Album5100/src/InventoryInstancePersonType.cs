@@ -1,0 +1,43 @@
+namespace Album_5_1_0_0
+{
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:Information:CustomsDocuments:Inventory:5.1.0")]
+    [System.ComponentModel.DescriptionAttribute("Сведения о лице, составившем опись")]
+    public class InventoryInstancePersonType : PersonBaseType
+    {
+        
+        private IdentityCardType identityCardField;
+        
+        private AuthoritesDocumentType authoritesDocumentField;
+        
+        [System.ComponentModel.DescriptionAttribute("Документ, удостоверяющий личность.")]        
+        public IdentityCardType IdentityCard
+        {
+            get
+            {
+                return this.identityCardField;
+            }
+            set
+            {
+                this.identityCardField = value;
+            }
+        }
+        
+        [System.ComponentModel.DescriptionAttribute("Документ, подтверждающий полномочия. ")]
+        public AuthoritesDocumentType AuthoritesDocument
+        {
+            get
+            {
+                return this.authoritesDocumentField;
+            }
+            set
+            {
+                this.authoritesDocumentField = value;
+            }
+        }
+    }
+}

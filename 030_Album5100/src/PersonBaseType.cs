@@ -1,0 +1,82 @@
+namespace Album_5_1_0_0
+{
+    using System.Xml.Serialization;
+    using System.Xml.XPath;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CommonAggregateTypes:5.1.0")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DriverInformationType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ESADFilledPersonType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DTSFilledPersonType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DTSout_CUFilledPersonType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(InventoryInstancePersonType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PersonSignatureType))]
+    [System.ComponentModel.DescriptionAttribute("Базовый класс для указания сведений о должностном лице. ФИО, должность")]
+    public class PersonBaseType
+    {
+        
+        private string personSurnameField;
+        
+        private string personNameField;
+        
+        private string personMiddleNameField;
+        
+        private string personPostField;
+        
+        [System.ComponentModel.DescriptionAttribute("Фамилия")]        
+        public string PersonSurname 
+        {
+            get 
+            {
+                return this.personSurnameField;
+            }
+            set 
+            {
+                this.personSurnameField = value;
+            }
+        }
+
+        [System.ComponentModel.DescriptionAttribute("Имя")]
+        public string PersonName
+        {
+            get 
+            {
+                return this.personNameField;
+            }
+            set 
+            {
+                this.personNameField = value;
+            }
+        }
+
+        [System.ComponentModel.DescriptionAttribute("Отчество")]
+        public string PersonMiddleName
+        {
+            get 
+            {
+                return this.personMiddleNameField;
+            }
+            set 
+            {
+                this.personMiddleNameField = value;
+            }
+        }
+
+        [System.ComponentModel.DescriptionAttribute("Должность")]
+        public string PersonPost
+        {
+            get 
+            {
+                return this.personPostField;
+            }
+            set 
+            {
+                this.personPostField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,48 @@
+namespace Album_5_1_0_0
+{
+    using System.Xml.Serialization;
+    using System.Xml;
+    using System.ComponentModel;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CommonAggregateTypes:5.1.0")]
+    [System.ComponentModel.DescriptionAttribute("Сведения об организации. Особенности Республики Беларусь")]
+    public class RBOrganizationFeaturesType
+    {
+        
+        private string uNPField;
+        
+        private string rBIdentificationNumberField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.DescriptionAttribute("Учетный номер плательщика (УНП)")]
+        public string UNP
+        {
+            get 
+            {
+                return this.uNPField;
+            }
+            set 
+            {
+                this.uNPField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.DescriptionAttribute("Идентификационный номер физического лица")]
+        public string RBIdentificationNumber
+        {
+            get 
+            {
+                return this.rBIdentificationNumberField;
+            }
+            set 
+            {
+                this.rBIdentificationNumberField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,90 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace Album_5_17_1_0
+{
+    /// <summary>
+    /// Компоненты, представляющие базовый набор сведений о субъекте
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.ComponentModel.DescriptionAttribute("Компоненты, представляющие базовый набор сведений о субъекте")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:RUSCommonAggregateTypes:5.16.0")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OrganizationType1))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GoodsShipmentSubjectDetailsType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SubjectDetailsType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ESADout_CUCarrierType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AEODeclarantDetailsType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SubjectBranchDetailsType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ESADout_CUFinancialAdjustingResponsiblePersonType))]
+    public class SubjectBaseDetailsType : OrganizationBaseType {
+        
+        private string countryA2CodeField;
+        
+        private UnifiedCode20Type businessEntityTypeCodeField;
+        
+        private string businessEntityTypeNameField;
+        
+        private UITN40Type uITNField;
+        
+        /// <summary>
+        /// Кодовое обозначение страны
+        /// </summary>
+        [System.ComponentModel.DescriptionAttribute("Кодовое обозначение страны")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string CountryA2Code {
+            get {
+                return this.countryA2CodeField;
+            }
+            set {
+                this.countryA2CodeField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Кодовое обозначение организационно-правовой формы, в которой зарегистрирован хозяйствующий субъект
+        /// </summary>
+        [System.ComponentModel.DescriptionAttribute("Кодовое обозначение организационно-правовой формы, в которой зарегистрирован хозяйству" +
+            "ющий субъект")]
+        public UnifiedCode20Type BusinessEntityTypeCode {
+            get {
+                return this.businessEntityTypeCodeField;
+            }
+            set {
+                this.businessEntityTypeCodeField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Наименование организационно-правовой формы, в которой зарегистрирован хозяйствующий субъект
+        /// </summary>
+        [System.ComponentModel.DescriptionAttribute("Наименование организационно-правовой формы, в которой зарегистрирован хозяйствующий су" +
+            "бъект")]
+        public string BusinessEntityTypeName {
+            get {
+                return this.businessEntityTypeNameField;
+            }
+            set {
+                this.businessEntityTypeNameField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Уникальный идентификационный таможенный номер, присвоенный юридическому или физическому лицу
+        /// </summary>
+        [System.ComponentModel.DescriptionAttribute("Уникальный идентификационный таможенный номер, присвоенный юридическому или физическом" +
+            "у лицу")]
+        public UITN40Type UITN {
+            get {
+                return this.uITNField;
+            }
+            set {
+                this.uITNField = value;
+            }
+        }
+    }
+}
