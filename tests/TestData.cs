@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using FormatAlbumsManager;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     static class TestData
