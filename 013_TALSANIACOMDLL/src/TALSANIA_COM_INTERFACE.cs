@@ -278,7 +278,11 @@ namespace TALSANIA_COM_DLL
             NoKey = 0,
             AistmKey,
             FeanorKey,
-            GTDHistKey
+            GTDHistKey,
+            // DraviRel: a Feanor key with -hidden; KEY_ImportPP and KEY_INRUT save and close on their own.
+            HiddenRun = 4,
+            KEY_ImportPP = 8,
+            KEY_INRUT = 16
         };
 
         public KeyFormat foundKey { get; set; }
@@ -486,6 +490,8 @@ namespace TALSANIA_COM_DLL
         public string DocumentID;
     }
 
+    // Not built: TALSANIA_Class implements the interface of I_TALSANIA_Class_ComMethods.cs, whose member order is the COM vtable.
+#if TALSANIA_COM_INTERFACE_BLOCK
     /// <summary>
     /// Простая форма взаимодействия GUIDобразного
     /// </summary>
@@ -535,4 +541,5 @@ namespace TALSANIA_COM_DLL
         [Description("Уничтожение окна и ресурсов")]
         void Dispose();
     }
+#endif
 }

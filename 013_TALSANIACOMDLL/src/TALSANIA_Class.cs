@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Runtime.InteropServices;
-using AutoValidationLib;
 using System.Windows;
 using System.Reflection;
 using System.Security;

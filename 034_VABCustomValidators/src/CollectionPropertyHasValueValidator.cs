@@ -162,7 +162,7 @@ namespace VAB_CustomValidators
         /// </summary>
         protected override Validator DoCreateValidator(Type targetType, Type ownerType, MemberValueAccessBuilder memberValueAccessBuilder, ValidatorFactory validatorFactory) {
 			if (String.IsNullOrEmpty(this.PropertyToCompare)) {
-				throw new ConfigurationErrorsException(Properties.Resources.ExceptionPropertyToCompareNull);
+				throw new ConfigurationErrorsException(VAB_CustomValidators.Properties.Resources.ExceptionPropertyToCompareNull);
 			}
 			
 			// The property is looked up on the element type of targetType, so PropertyToCompare
@@ -173,7 +173,7 @@ namespace VAB_CustomValidators
 			// An unknown property name fails when the validator is built and reports both the name
 			// and the element type.
 			if (propertyToCompare == null) {
-				throw new ConfigurationErrorsException(String.Format(CultureInfo.CurrentCulture, Properties.Resources.ExceptionPropertyToCompareNotFound, this.PropertyToCompare, elementType.FullName));
+				throw new ConfigurationErrorsException(String.Format(CultureInfo.CurrentCulture, VAB_CustomValidators.Properties.Resources.ExceptionPropertyToCompareNotFound, this.PropertyToCompare, targetType.FullName, elementType.FullName));
 			}
 
 			// CharacterSet is passed through with no empty check here, so an empty string is

@@ -6,11 +6,6 @@ using Microsoft.Practices.EnterpriseLibrary.Common.Configuration.Design;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Configuration;
 
-using VAB_CustomValidators.Model;
-using VAB_CustomValidators.Model.OBNAL;
-
-using G_Structure_new2;
-
 namespace VAB_CustomValidators
 {
     [ResourceDescription(typeof(Properties.Resources), "CompareManyNormalizedSubpropertiesValidatorData_Description")]
@@ -42,8 +37,8 @@ namespace VAB_CustomValidators
         /// <summary>
         /// Cвойства, которые выбираются анализоровать
         /// </summary>
-        [ResourceDescription(typeof(Properties.Resources), "CompareManyNormalizedSubpropertiesValidatorData_NodesCollectionDescription")]
-        [ResourceDisplayName(typeof(Properties.Resources), "CompareManyNormalizedSubpropertiesValidatorData_NodesCollectionDisplayName")]
+        [ResourceDescription(typeof(Properties.Resources), "CompareManyNormalizedSubpropertiesValidatorData_PropertiesCollectionDescription")]
+        [ResourceDisplayName(typeof(Properties.Resources), "CompareManyNormalizedSubpropertiesValidatorData_PropertiesCollectionDisplayName")]
         [ConfigurationProperty(SubpropertiesCollectionPropertyName,
             IsRequired = false)]
         [MyConfigurationCollectionAttribute(typeof(MyNodeConfigElementCollection))]

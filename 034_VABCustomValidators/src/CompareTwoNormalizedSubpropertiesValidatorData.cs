@@ -76,11 +76,11 @@ namespace VAB_CustomValidators
             // load time rather than on each validation.
             if (string.IsNullOrEmpty(SubpropertyOne))
             {
-                throw new ConfigurationErrorsException(Properties.Resources.ExceptionPropertyToCompareNull);
+                throw new ConfigurationErrorsException(VAB_CustomValidators.Properties.Resources.ExceptionPropertyToCompareNull);
             }
             if (string.IsNullOrEmpty(SubpropertyTwo))
             {
-                throw new ConfigurationErrorsException(Properties.Resources.ExceptionPropertyToCompareNull);
+                throw new ConfigurationErrorsException(VAB_CustomValidators.Properties.Resources.ExceptionPropertyToCompareNull);
             }
 
             return

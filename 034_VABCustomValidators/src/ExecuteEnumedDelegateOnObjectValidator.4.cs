@@ -4,7 +4,6 @@ using System.Linq;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
-using NsiFromDb;
 
 // специальный валидатор, исполняющий переданный через настройки Delegate 
 // целиком на представленном ему объекте.

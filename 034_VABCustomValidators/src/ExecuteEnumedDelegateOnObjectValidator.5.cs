@@ -3,7 +3,6 @@ using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 namespace VAB_CustomValidators
 {
-    [ConfigurationElementType(typeof(ExecuteEnumedDelegateOnObjectValidatorData))]
     public partial class ExecuteEnumedDelegateOnObjectValidator : ValueValidator
     {
         /// <summary>

@@ -4,12 +4,10 @@ using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using System.Collections.Generic;
 using System.Linq;
-using NsiFromDb;
 
 namespace VAB_CustomValidators
 {
-    [ConfigurationElementType(typeof(ExecuteEnumedDelegateOnObjectValidatorData))]
-    public partial class ExecuteEnumedDelegateOnObjectValidator : ValueValidator<object>
+    public partial class ExecuteEnumedDelegateOnObjectValidator : ValueValidator
     {
         #region Ф-ции для выполнения делегата. Для большинства вабсисек.
         private bool G004_asChecker(ab<DateTime, string> el)
@@ -72,7 +70,7 @@ namespace VAB_CustomValidators
     }
 
     #region Состояние валидаторов. Внутренние переменные.
-    public partial class ExecuteEnumedDelegateOnObjectValidator : ValueValidator<object>
+    public partial class ExecuteEnumedDelegateOnObjectValidator : ValueValidator
     {
         /// <summary>
         /// These fields carry values from the caller into the parameterless-style checkers above.

@@ -6,7 +6,6 @@ using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Configuration;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using NsiFromDb;
 using System.Globalization;
 using VAB_CustomValidators.Properties;
 
@@ -105,6 +104,7 @@ namespace VAB_CustomValidators
             // if didn't pass validation, log it
             if (!passedValidation)
             {
+                IfLog.AddTrueResult(this.MessageTemplate);
                 // The message template can use {0} for the value, {1} for the check, {2} for the
                 // key and {3} for the tag.
                 LogValidationResult(

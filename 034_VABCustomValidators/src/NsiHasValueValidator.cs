@@ -6,11 +6,9 @@ using System.Reflection;
 
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using Microsoft.Practices.EnterpriseLibrary.Common;
 
 using Microsoft.Practices.EnterpriseLibrary.Validation.Configuration;
 using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration.ContainerModel;
 using Microsoft.Practices.EnterpriseLibrary.Common.Configuration.Design;
 
 
@@ -205,12 +203,12 @@ namespace VAB_CustomValidators {
 		/// </summary>
 		protected override Validator DoCreateValidator(Type targetType, Type ownerType, MemberValueAccessBuilder memberValueAccessBuilder, ValidatorFactory validatorFactory) {
 			if (String.IsNullOrEmpty(TableName)) {
-				throw new ConfigurationErrorsException(Properties.Resources.ExceptionPropertyToCompareNull);
+				throw new ConfigurationErrorsException(VAB_CustomValidators.Properties.Resources.ExceptionPropertyToCompareNull);
 			}
 			// This check throws the same resource message as the TableName check, so the exception
 			// alone does not show which of the two names is missing.
 			if (String.IsNullOrEmpty(FieldName)) {
-				throw new ConfigurationErrorsException(Properties.Resources.ExceptionPropertyToCompareNull);
+				throw new ConfigurationErrorsException(VAB_CustomValidators.Properties.Resources.ExceptionPropertyToCompareNull);
 			}
 			return new NsiHasValueValidator(TableName, FieldName, AllowNullOrEmpty, this.MessageTemplate, this.Tag, Negated);
 		}

@@ -38,6 +38,9 @@ namespace VAB_CustomValidators {
 		/// <summary>Проверка ПоШаблону Regex D44 Mask</summary>
 		Проверка_ПоШаблону_Regex_D44_Mask = 4,
 
+		/// <summary>Заполнение нескольких полей в нескольких документах</summary>
+		Заполнение_нескольких_полей_в_нескольких_документах = 5,
+
 	} // FunctionList
 
 } // VAB_CustomValidators

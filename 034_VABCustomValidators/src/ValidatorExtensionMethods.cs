@@ -69,7 +69,7 @@ namespace VAB_CustomValidators
         /// <summary>
         /// Returns the stored root, or null if none has been saved.
         /// </summary>
-        static public object GetFromRoot( string path = null )
+        static public object GetFromRoot( this object vThis, string path = null )
         {
             return _RootValidationObject;
         }

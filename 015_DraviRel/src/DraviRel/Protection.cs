@@ -32,10 +32,10 @@ namespace DraviRel {
 
         /// <summary>
         /// Only .txt files directly in the folder count; with none, or none matching, the result is
-        /// Undefined.
+        /// NoKey.
         /// </summary>
         static internal ValidationInputParams.KeyFormat CheckLicFile(DirectoryInfo diTestXmlData) {
-            ValidationInputParams.KeyFormat result = ValidationInputParams.KeyFormat.Undefined;
+            ValidationInputParams.KeyFormat result = ValidationInputParams.KeyFormat.NoKey;
 
             FileInfo[] fia_Txt = diTestXmlData.GetFiles(searchPattern: "*.txt", searchOption: SearchOption.TopDirectoryOnly);
             if (fia_Txt.Length > 0) {
@@ -45,8 +45,8 @@ namespace DraviRel {
                 // Files of 100 bytes or more are skipped; each remaining file's text is trimmed
                 // and upper-cased, and Feanor is tested before Aist.
                 var knownKeyFormats = fia_Txt.Where(fiTxt => fiTxt.Length < 100).Select(fiTxt => new { fiTxt, key = new StreamReader(fiTxt.OpenRead()).ReadToEnd() })
-                                             .Select(a => new { a.fiTxt, foundKeyFormat = a.key.Trim().ToUpper() == licFeanor ? ValidationInputParams.KeyFormat.Feanor : ((a.key.Trim().ToUpper() == licAist) ? ValidationInputParams.KeyFormat.Aist : ValidationInputParams.KeyFormat.Undefined) })
-                                             .Where(a => a.foundKeyFormat != ValidationInputParams.KeyFormat.Undefined)
+                                             .Select(a => new { a.fiTxt, foundKeyFormat = a.key.Trim().ToUpper() == licFeanor ? ValidationInputParams.KeyFormat.FeanorKey : ((a.key.Trim().ToUpper() == licAist) ? ValidationInputParams.KeyFormat.AistmKey : ValidationInputParams.KeyFormat.NoKey) })
+                                             .Where(a => a.foundKeyFormat != ValidationInputParams.KeyFormat.NoKey)
                                              .Select(a => a.foundKeyFormat);
 
                 ValidationInputParams.KeyFormat[] intKeys = knownKeyFormats.ToArray();
@@ -59,21 +59,21 @@ namespace DraviRel {
         }
 
         /// <summary>
-        /// Null or whitespace gives Undefined; hiddenRun turns a Feanor match into Feanor_Small.
+        /// Null or whitespace gives NoKey; hiddenRun turns a Feanor match into HiddenRun.
         /// </summary>
         static internal ValidationInputParams.KeyFormat CheckStringKey(string key, bool hiddenRun) {
-            ValidationInputParams.KeyFormat result = ValidationInputParams.KeyFormat.Undefined;
+            ValidationInputParams.KeyFormat result = ValidationInputParams.KeyFormat.NoKey;
 
             if (!string.IsNullOrWhiteSpace(key)) {
                 string licAist = GetDailyKey(dateFormat: "yyyy-MM-dd");
                 string licFeanor = GetDailyKey(dateFormat: "dd.MM.yyyy");
 
                 if (key.Trim().ToUpper() == licFeanor) {
-                    if (hiddenRun) result = ValidationInputParams.KeyFormat.Feanor_Small;
-                    else result = ValidationInputParams.KeyFormat.Feanor;
+                    if (hiddenRun) result = ValidationInputParams.KeyFormat.HiddenRun;
+                    else result = ValidationInputParams.KeyFormat.FeanorKey;
                 } else {
-                    if (key.Trim().ToUpper() == licAist) result = ValidationInputParams.KeyFormat.Aist;
-                    else result = ValidationInputParams.KeyFormat.Undefined;
+                    if (key.Trim().ToUpper() == licAist) result = ValidationInputParams.KeyFormat.AistmKey;
+                    else result = ValidationInputParams.KeyFormat.NoKey;
                 }
             }
 

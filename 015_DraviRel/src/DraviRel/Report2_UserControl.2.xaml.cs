@@ -4,8 +4,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Xml.Serialization;
-using MELMEREN.Win.Reports;
-using AktsValidationClassLib;
 
 namespace DraviRel
 {

@@ -5,8 +5,6 @@ using System.Windows.Controls;
 using System.Runtime.InteropServices;
 using System.Printing;
 
-using WPF.MDI;
-
 using VAB_ValidationModule;
 using VAB_CustomValidators;
 

@@ -48,9 +48,9 @@ namespace DraviRel
 
         internal static void TakeInfoFromDocuments(object objDocumentsToValidate, ValidationHeaderClass resultHeader)
         { 
-            System.Collections.ArrayList ESAD_complectAL = MainValidator.ToArrayList(objDocumentsToValidate);
+            System.Collections.ArrayList ESAD_complectAL = VAB_CustomValidators.TypeSystem.ToArrayList(objDocumentsToValidate);
             // взять  инфо по  декларации из  объектов исходных документов,  которые  получены в программе. Чтобы  обеспечить  привязку протокола к   проверяемому комплекту
-            dynamic ESADout_CU = MainValidator.GetDocObjectByName("ESADout_CU", ESAD_complectAL);
+            dynamic ESADout_CU = VAB_CustomValidators.TypeSystem.GetDocObjectByName("ESADout_CU", ESAD_complectAL);
            // The check by type name keeps other document kinds under the same name from being read
            // as a declaration.
            if(ESADout_CU!=null && ((object)ESADout_CU).GetType().Name == "ESADout_CUType" )
@@ -588,7 +588,7 @@ namespace DraviRel
                 EDOC_GUID = Guid.NewGuid(); // новый номер
                 ValidationDate = DateTime.Now; // новое  время
 
-                RESULTAKTS = DecisionCodeEnum.ТребуетсяТаможенныйДосмотрПоСтаройРедакции;
+                RESULTAKTS = DecisionCodeEnum.ND;
                 // The version is one more than the number of headers already in the history, so
                 // the first protocol gets 1.
                 VERSION = hist.ListOfValidationHeaders.Count + 1;  // выдаём  новую  версию
@@ -919,7 +919,7 @@ namespace DraviRel
                         }
                         // The Feanor mode changes the transformed XAML before parsing, so the
                         // change must come after the transform.
-                        if (FoundKey == ValidationInputParams.KeyFormat.feanorEmailFull)
+                        if (FoundKey == ValidationInputParams.KeyFormat.FeanorKey)
                         {
                             ChangeDocumentForFeanor(xDocFlowDoc);
                         }

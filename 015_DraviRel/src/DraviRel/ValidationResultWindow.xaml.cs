@@ -74,7 +74,7 @@ namespace DraviRel
                         // "hidden". That keeps the check from failing on null.
                         bool bFormHidden = strFormType.ToLower().Contains("hidden");
                         ValidationInputParams.KeyFormat feKeyFormat = Protection.CheckStringKey(strKeyPath, bFormHidden);
-                        if(feKeyFormat != ValidationInputParams.KeyFormat.Invalid )
+                        if(feKeyFormat != ValidationInputParams.KeyFormat.NoKey )
                         {
                             if (File.Exists(strPath))
                             {
@@ -129,10 +129,10 @@ namespace DraviRel
                     ValidationInputParams vinParms = inputParam;
                     ValidationResult_ViewModel vm = null;
                     
-                    // Commercial and HiddenRun keys both get the reduced cost-check layout. That
+                    // FeanorKey and HiddenRun keys both get the reduced cost-check layout. That
                     // layout is applied before the view model is bound, so the header binding
                     // added there resolves against the new DataContext.
-                    if (vinParms.foundKey == ValidationInputParams.KeyFormat.Commercial ||
+                    if (vinParms.foundKey == ValidationInputParams.KeyFormat.FeanorKey ||
                         vinParms.foundKey == ValidationInputParams.KeyFormat.HiddenRun
                     )
                     {
@@ -201,7 +201,7 @@ namespace DraviRel
             }
 
             newVIP.pathToHistoryDir = diHistroyDir.FullName;
-            newVIP.configPath = RALVINO_ValidationModule.MainValidator.GetRecentConfigFile(diAktsConfigDir, false);
+            newVIP.configPath = VAB_ValidationModule.MainValidator.GetRecentConfigFile(diAktsConfigDir, false);
             newVIP.databaseNsiConfig = NsiFromDBF.MakeDbfConnectionString(strDbfNsiDir);
             newVIP.strXsdAlbumPath = strXsdSchemasPath;
             // The second reference-data connection is the same as the first.
@@ -380,7 +380,7 @@ namespace DraviRel
             if (new_DirectoryInfo != null)
             {
                 TALSANIA_COM_DLL.ValidationInputParams.KeyFormat le_key_format = Protection.CheckLicFile(new_DirectoryInfo);
-                if (le_key_format != TALSANIA_COM_DLL.ValidationInputParams.KeyFormat.Invalid)
+                if (le_key_format != TALSANIA_COM_DLL.ValidationInputParams.KeyFormat.NoKey)
                 {
                     DirectoryInfo diAktsConfigDir = new DirectoryInfo(Path.Combine(diLocalAssebmlyPath.FullName, "RALVINO_AKTS_ConfigDir"));
                     if (!diAktsConfigDir.Exists) diAktsConfigDir.Create();
@@ -412,7 +412,7 @@ namespace DraviRel
                             inspectorFIO = "Вельзевулов Бельфегор Астаротович",
                             inspectorLNP = "1937",
                             pathToHistoryDir = diHistroyDir.FullName,
-                            configPath = RALVINO_ValidationModule.MainValidator.GetRecentConfigFile(diAktsConfigDir, false),
+                            configPath = VAB_ValidationModule.MainValidator.GetRecentConfigFile(diAktsConfigDir, false),
                             databaseNsiConfig = NsiFromDBF.MakeDbfConnectionString(strDbfNsiDir),
                             strXsdAlbumPath = strXsdSchemasPath,
                             foundKey = le_key_format
@@ -446,7 +446,7 @@ namespace DraviRel
             DirectoryInfo diObreriaConfig = new DirectoryInfo(@"M:\Obreria\Development\Программы - утилиты - вспомогательные\FlkValidationRulesEditor\bin\Debug\validation_configs\");
             if (diObreriaConfig.Exists)
             {
-                string strSrcFileName = RALVINO_ValidationModule.MainValidator.GetRecentConfigFile(diObreriaConfig, false);
+                string strSrcFileName = VAB_ValidationModule.MainValidator.GetRecentConfigFile(diObreriaConfig, false);
                 string strLocFileName = Path.Combine(diAktsConfigDir.FullName, Path.GetFileName(strSrcFileName));
                 // The newest source config overwrites a local file with the same name, so
                 // GetRecentConfigFile on the local folder then finds it.

@@ -7,7 +7,6 @@ using System.Windows.Input;
 using System.Xml.Linq;
 using System.Windows.Threading;
 using Microsoft.Practices.Prism.Commands;
-using DraviRel.Properties;
 using System.Windows.Navigation;
 using System.Threading;
 using System.Xml.Schema;
@@ -100,7 +99,7 @@ namespace DraviRel
             get { return historyOfAkts; }
         }
         #region csor, поля
-        static readonly NsiFromDatabase.DbKind DATABASE = NsiFromDatabase.DbKind.Prod;
+        static readonly NsiFromDatabase.DbKind DATABASE = NsiFromDatabase.DbKind.DBF;
         AKTS_History historyOfAkts = null;
         static readonly double windowBorder = 10.0;
 
@@ -144,7 +143,7 @@ namespace DraviRel
             this.ObjectToValidate = objectToValidate;
             this._main_validation = new VAB_ValidationModule.MainValidator();
             this._main_validation.ValidationConfigPath = validationInputParams.configPath;
-            // The NSI connection always uses the DbKind.Prod value held in DATABASE.
+            // The NSI connection always uses the DbKind.DBF value held in DATABASE.
             this._main_validation.SetConnectionString(validationInputParams.databaseNsiConfig,DATABASE,null,validationInputParams.dateG072, validationInputParams.databaseNsiConfig2 );
             this.Topmost = false;
             this.ShowInTaskbar = true;
@@ -236,16 +235,16 @@ namespace DraviRel
                     (
                     (wnd) =>
                     {
-                        // An empty or whitespace comment gives AGREE. Any comment text turns the
-                        // agreement into SELF.
+                        // An empty or whitespace comment gives OK. Any comment text turns the
+                        // agreement into OB.
                         if (string.IsNullOrWhiteSpace(this.ValidationHeader.InspectorComment))
                         {
-                            ValidationHeader.RESULTAKTS = DecisionCodeEnum.AGREE;
+                            ValidationHeader.RESULTAKTS = DecisionCodeEnum.OK;
                         }
                         else
                         {
                             // агрессивно комментарий переводит в согласен-размножить................
-                            ValidationHeader.RESULTAKTS = DecisionCodeEnum.SELF;
+                            ValidationHeader.RESULTAKTS = DecisionCodeEnum.OB;
                         }
                         if (wnd == null)
                         {
@@ -259,15 +258,15 @@ namespace DraviRel
             }
         }
         /// <summary>
-        /// Agreement needs all three conditions: state READY_TO_SEND, SumErrorLevel of 0, and no
+        /// Agreement needs all three conditions: state ND, SumErrorLevel of 0, and no
         /// validation running. A null header disables the command.
         /// </summary>
         bool GetCmdAgreeWithCostCanExecute( Window wnd ) {
             bool canExecute = false;
             if (this.ValidationHeader != null)
             {
-                // Активируется только при состоянии READY_TO_SEND.
-                canExecute = this.ValidationHeader.RESULTAKTS == DecisionCodeEnum.READY_TO_SEND;
+                // Активируется только при состоянии ND.
+                canExecute = this.ValidationHeader.RESULTAKTS == DecisionCodeEnum.ND;
                 // активация только при отсутствии ошибок.
                 canExecute = canExecute && this.ValidationHeader.SumErrorLevel == 0;
                 canExecute = canExecute && !IsValidationTaskActive;                    
@@ -287,7 +286,7 @@ namespace DraviRel
                         // The decision is written to the header before the window argument is
                         // checked. A null window still changes RESULTAKTS before the exception is
                         // thrown.
-                        ValidationHeader.RESULTAKTS = DecisionCodeEnum.NEEDWORK;
+                        ValidationHeader.RESULTAKTS = DecisionCodeEnum.OR;
                         if (wnd == null)
                         {
                             throw new InvalidOperationException("необходим параметр - Window.");
@@ -296,8 +295,8 @@ namespace DraviRel
                     },
                     (_wnd) =>
                     {
-                        // Активируется только при состоянии READY_TO_SEND.
-                        bool canExecute = this.ValidationHeader != null && this.ValidationHeader.RESULTAKTS == DecisionCodeEnum.READY_TO_SEND;
+                        // Активируется только при состоянии ND.
+                        bool canExecute = this.ValidationHeader != null && this.ValidationHeader.RESULTAKTS == DecisionCodeEnum.ND;
                         canExecute = canExecute && !IsValidationTaskActive;
                         return canExecute;
                     }                   
@@ -314,9 +313,9 @@ namespace DraviRel
                     (
                     (wnd) =>
                     {
-                        // The header is set to READY_TO_SEND first. The actual saving happens
+                        // The header is set to ND first. The actual saving happens
                         // later, when the window closes and SaveDecisionAndCloseFormAction runs.
-                        ValidationHeader.RESULTAKTS = DecisionCodeEnum.READY_TO_SEND;
+                        ValidationHeader.RESULTAKTS = DecisionCodeEnum.ND;
                         if (wnd == null)
                         {
                             throw new InvalidOperationException("необходим параметр - Window.");
@@ -325,11 +324,11 @@ namespace DraviRel
                     },
                     (_wnd) =>
                     {
-                        // Активируется только при состоянии REGIME_READY_TO_SEND
-                        // или EMPTY_VALIDATION_RESULT_KEY.
+                        // Активируется только при состоянии ND
+                        // или NA.
                         bool canExecute = this.ValidationHeader != null && (
-                            this.ValidationHeader.RESULTAKTS == DecisionCodeEnum.READY_TO_SEND
-                            || this.ValidationHeader.RESULTAKTS == DecisionCodeEnum.EMPTY_VALIDATION_RESULT_KEY
+                            this.ValidationHeader.RESULTAKTS == DecisionCodeEnum.ND
+                            || this.ValidationHeader.RESULTAKTS == DecisionCodeEnum.NA
                             );
                         canExecute = canExecute && !IsValidationTaskActive;
                         return canExecute;
@@ -415,14 +414,14 @@ namespace DraviRel
                     },
                     () =>
                     {
-                        // Rerunning checks is allowed only in EMPTY_VALIDATION_RESULT_KEY or
-                        // READY_TO_SEND. It also needs no active run, an existing validator, and a
+                        // Rerunning checks is allowed only in NA or
+                        // ND. It also needs no active run, an existing validator, and a
                         // mode that is not readonly.
                         bool canExecute = false;
                         // доступно для позиции контроля.
                         canExecute = this.ValidationHeader != null 
-                            && ( this.ValidationHeader.RESULTAKTS == DecisionCodeEnum.EMPTY_VALIDATION_RESULT_KEY
-                                || this.ValidationHeader.RESULTAKTS == DecisionCodeEnum.READY_TO_SEND );
+                            && ( this.ValidationHeader.RESULTAKTS == DecisionCodeEnum.NA
+                                || this.ValidationHeader.RESULTAKTS == DecisionCodeEnum.ND );
                         canExecute = canExecute && !IsValidationTaskActive && this._main_validation != null;
                         // для режима с отключенной проверкой невозможно опробовать проверки.
                         canExecute = canExecute && !validationInputParams.readonlyRunMode;

@@ -128,7 +128,7 @@ namespace VAB_CustomValidators.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Только одно значение из {4} должно совпадать с {3}..
+        ///   Looks up a localized string similar to Только одно значение из {1} должно совпадать с {3}..
         /// </summary>
         internal static string CompareManyNormalizedSubpropertiesValidator_NegatedDefaultMessageTemplate {
             get {
@@ -137,7 +137,7 @@ namespace VAB_CustomValidators.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Одно из значений в {4} должно совпадать с {3}..
+        ///   Looks up a localized string similar to Одно из значений в {1} должно совпадать с {3}..
         /// </summary>
         internal static string CompareManyNormalizedSubpropertiesValidator_NonNegatedDefaultMessageTemplate {
             get {
@@ -182,7 +182,7 @@ namespace VAB_CustomValidators.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Только одно нормализированное значение подсвойства, полученное из {5} должно совпадать с единственным нормализированным значением подсвойства из {6}..
+        ///   Looks up a localized string similar to Только одно нормализированное значение подсвойства, полученное из {1} должно совпадать с единственным нормализированным значением подсвойства из {2}..
         /// </summary>
         internal static string CompareTwoNormalizedSubpropertiesValidator_NegatedDefaultMessageTemplate {
             get {
@@ -191,7 +191,7 @@ namespace VAB_CustomValidators.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Одно из нормализированных значений подсвойства, полученное из {5} должно совпадать с единственным нормализированным значением подсвойства из {6}..
+        ///   Looks up a localized string similar to Одно из нормализированных значений подсвойства, полученное из {1} должно совпадать с единственным нормализированным значением подсвойства из {2}..
         /// </summary>
         internal static string CompareTwoNormalizedSubpropertiesValidator_NonNegatedDefaultMessageTemplate {
             get {

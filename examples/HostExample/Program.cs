@@ -1,0 +1,27 @@
+using System;
+using System.IO;
+using TALSANIA_COM_DLL;
+
+namespace HostExample
+{
+	/// <summary>
+	/// Does the host program's part: HostExample.exe WINTI_DIR NSI_DIR WORK_DIR DOC.xml [DOC.xml ...]
+	/// </summary>
+	static class Program
+	{
+		static void Main(string[] args)
+		{
+			using (var akts = new TALSANIA_Class())
+			{
+				Console.WriteLine("Init2: " + akts.Init2(args[0], args[2], args[2], args[1],
+					"10130010/010120/0000001", "LNP0001", "Inspector", IntPtr.Zero, null));
+				for (int i = 3; i < args.Length; i++)
+					Console.WriteLine("AddDocument " + args[i] + ": " +
+						akts.AddDocument(Path.GetFileName(args[i]), File.GetLastWriteTime(args[i]), File.ReadAllText(args[i]), null));
+				Console.WriteLine("AddError: " + akts.AddError("M001", "Earlier error", "An error the host found before", 5,
+					"FLK", "0", "", "", "", "", 0, 1, ""));
+				Console.WriteLine("ShowAktsWindow: " + akts.ShowAktsWindow());
+			}
+		}
+	}
+}
