@@ -46,6 +46,8 @@ namespace VAB_ValidationModule
 		{
 			Validator validator = new ConfigurationValidatorFactory(ValidationConfigPath).CreateValidator(objectToValidate.GetType(), null);
 			ValidationResults results;
+			// отметки IfFound прошлой проверки к этой не относятся
+			IfLog.DictIfTestResults.Clear();
 			validator.GlobalSaveRootObject(objectToValidate);
 			try
 			{
