@@ -1,7 +1,6 @@
 namespace Album_5_13_0_0 {
     using System.Xml.Serialization;
 
-    /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Client_TALSANIA", "1.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
