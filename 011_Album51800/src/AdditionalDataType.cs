@@ -7,6 +7,6 @@ namespace Album_5_18_0_0 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:CUESADDTSCommonAggregateTypes:5.17.0")]
-    public partial class AdditionalDataType {
+    public class AdditionalDataType {
     }
 }

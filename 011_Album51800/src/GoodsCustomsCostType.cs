@@ -7,6 +7,6 @@ namespace Album_5_18_0_0 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:customs.ru:Information:CustomsDocuments:DTSout_CU:5.18.0")]
-    public partial class GoodsCustomsCostType {
+    public class GoodsCustomsCostType {
     }
 }
