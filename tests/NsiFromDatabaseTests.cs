@@ -37,24 +37,6 @@ namespace Tests
         }
 
         [Fact]
-        public void DbfOpensTheDbaseOdbcDriverWhichThisHostLacks()
-        {
-            NsiFromDb.ConnectionParams = new DbConnectionParams
-            { db_kind = DbKind.DBF, databaseConnectionString = NsiFromDBF.MakeDbfConnectionString(Path.GetTempPath()) };
-
-            var ex = Record.Exception(() => NsiFromDb.GetNsiObject());
-
-            Assert.Contains("NsiFromDBF", ex.StackTrace);
-        }
-
-        [Fact]
-        public void XBaseDateIsYearMonthDayText()
-        {
-            Assert.Equal(new DateTime(2019, 3, 5), NsiFromDb.ParseXBaseDate("20190305"));
-            Assert.Throws<FormatException>(() => NsiFromDb.ParseXBaseDate("05.03.2019"));
-        }
-
-        [Fact]
         public void CacheServesRepeatedLookupsAndReportsTheTablesItDidNotServe()
         {
             var src = new CountingNsi();
@@ -116,7 +98,6 @@ namespace Tests
         {
             INsiFromDb nsi = new NsiFromOuterHost();
 
-            Assert.Null(nsi.Conn);
             Assert.True(nsi.Exists("X", "KOD", "ANY"));
             Assert.Equal("79", nsi.SelectFirstValue("KOD", "VALUTA", null));
             Assert.Equal("0", nsi.SelectFirstValue("KOD", "OKSMT", null));

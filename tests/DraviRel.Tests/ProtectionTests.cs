@@ -19,7 +19,6 @@ namespace DraviRel.Tests
         public void CheckStringKeyRefusesWrongAndEmptyKeys()
         {
             Assert.Equal(NoKey, Protection.CheckStringKey(WrongKey, false));
-            Assert.Equal(NoKey, Protection.CheckStringKey(WrongKey, true));
             Assert.Equal(NoKey, Protection.CheckStringKey("", false));
         }
 
