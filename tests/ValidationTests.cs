@@ -12,7 +12,10 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The shipped RALVINO_AKTS_ConfigDir/AKTS_Validation.config run by MainValidator on documents read as the program reads them.</summary>
+    /// <summary>
+    /// The shipped RALVINO_AKTS_ConfigDir/AKTS_Validation.config (rules it lacks from data/validation) run by MainValidator on
+    /// documents read as the program reads them.
+    /// </summary>
     public class ValidationTests
     {
         static readonly string Envelope = TestData.Read("validation", "envelope.xml");
@@ -20,7 +23,8 @@ namespace Tests
             new DirectoryInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RALVINO_AKTS_ConfigDir")), false);
 
         /// <summary>Fills the documents folder as the program does (envelope, then the older one) and validates it.</summary>
-        static List<ValidationResultClass> Validate(string envelope, string older = null, DbKind kind = DbKind.OUTER_HOST_PROXY, bool full = false)
+        static List<ValidationResultClass> Validate(string envelope, string older = null, DbKind kind = DbKind.OUTER_HOST_PROXY, bool full = false,
+            string config = null)
         {
             var docs = TestData.LoadDocs(new[] { envelope, older }.Where(e => e != null)
                 .Select((e, i) => new DocumentDescription { ADocContent = e, ADocDateTime = new DateTime(2021 - i, 1, 1) }).ToArray());
@@ -36,7 +40,7 @@ namespace Tests
                 Invoice = FAManager.GetDocument("Invoice", docs),
                 InvoiceArray = FAManager.GetDocumentArray("Invoice", docs, null),
             };
-            var validator = new MainValidator { ValidationConfigPath = Config };
+            var validator = new MainValidator { ValidationConfigPath = config ?? Config };
             validator.SetConnectionString(NsiFromDBF.MakeDbfConnectionString(Path.GetTempPath()), kind, null, DateTime.Today, null);
             if (full)
                 validator.SetFullLoggingMode();
@@ -112,6 +116,19 @@ namespace Tests
             var row = Failed(Validate(Envelope, Envelope.Replace("<GCost>1000</GCost>", "<GCost>0</GCost>")), "X010", "GCost", 4);
 
             Assert.Equal("Стоимость товаров по инвойсу 0 должна быть больше нуля", row.MSHORT);
+        }
+
+        [Fact]
+        public void ResultOnAGoodsItemOfAnOlderInvoiceHasItsPathDocumentAndGoodsNumber()
+        {
+            string older = Envelope.Replace("INV-1", "INV-0")
+                .Replace("</InvoiceGoods>", "</InvoiceGoods><InvoiceGoods><clt_ru:OriginCountryCode>00</clt_ru:OriginCountryCode></InvoiceGoods>");
+
+            var row = Failed(Validate(Envelope, older, config: TestData.Path("validation", "goods.config")), "X014", "OriginCountryCode", 2);
+
+            Assert.Equal("/InvoiceArray/Item[1]/InvoiceGoods/Item[1]/OriginCountryCode", row.FULL_XPATH);
+            Assert.Equal("INV-0", row.DocumentID);
+            Assert.Equal("2", row.StrCollectionItemNumber);
         }
 
         [Fact]

@@ -57,7 +57,8 @@ namespace VAB_ValidationModule
 			{
 				validator.GlobalSaveRootObject(null);
 			}
-			return results.Select(r => new ValidationResultClass(r)).ToList();
+			var places = new ObjectPlaces(objectToValidate);
+			return results.Select(r => new ValidationResultClass(r, places)).ToList();
 		}
 
 		/// <summary>

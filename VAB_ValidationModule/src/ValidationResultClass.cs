@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
+using VAB_CustomValidators;
 using VAB_CustomValidators.FullValidationLogging;
 using VAB_CustomValidators.Helpers;
 
@@ -23,18 +24,28 @@ namespace VAB_ValidationModule
 			ValidationMultidata = new List<ValidationMultidataItem>();
 		}
 
-		/// <summary>из результата проверки: пройденная проверка полного протоколирования - PASSED "1", иначе "0"</summary>
-		public ValidationResultClass(ValidationResult result) : this()
+		/// <summary>
+		/// из результата проверки: пройденная проверка полного протоколирования - PASSED "1", иначе "0";
+		/// путь к полю, документ и номер товара - по месту объекта проверки в проверяемом объекте
+		/// </summary>
+		internal ValidationResultClass(ValidationResult result, ObjectPlaces places) : this()
 		{
+			ObjectPlaces.Place place = places.Find(result.Target);
 			var full = result as FullValidationResult;
 			PASSED = full != null && !full.IsError ? "1" : "0";
 			Key = result.Key;
 			MSHORT = result.Message;
-			FULL_XPATH = "/" + result.Key;
+			FULL_XPATH = places.FullPath(result.Target, result.Key);
+			DocumentID = place.DocumentID;
+			StrCollectionItemNumber = place.ItemNumber;
 			ErrorName = result.Validator == null ? null : result.Validator.GetType().Name;
 			TagObject = string.IsNullOrEmpty(result.Tag) ? null : TagClass.DeserializeTagClassFromString(result.Tag);
 			CorrectedErrorLevel = ErrorLevel;
-			ValidationMultidata.AddRange(result.NestedValidationResults.Select(n => new ValidationMultidataItem { FULL_XPATH = "/" + n.Key }));
+			// вложенные результаты ExecuteEnumedDelegateOnObjectValidator названы путём от корня
+			ValidationMultidata.AddRange(result.NestedValidationResults.Select(n => new ValidationMultidataItem
+			{
+				FULL_XPATH = result.Validator is ExecuteEnumedDelegateOnObjectValidator ? "/" + n.Key : places.FullPath(n.Target, n.Key)
+			}));
 		}
 
 		public Guid ErrorGuid { get; set; }
