@@ -126,7 +126,7 @@ namespace Tests
 
             var row = Failed(Validate(Envelope, older, config: TestData.Path("validation", "goods.config")), "X014", "OriginCountryCode", 2);
 
-            Assert.Equal("/InvoiceArray/Item[1]/InvoiceGoods/Item[1]/OriginCountryCode", row.FULL_XPATH);
+            Assert.Equal("/Invoice/InvoiceGoods/Item[1]/OriginCountryCode", row.FULL_XPATH);
             Assert.Equal("INV-0", row.DocumentID);
             Assert.Equal("2", row.StrCollectionItemNumber);
         }

@@ -2,6 +2,7 @@ using System.Collections;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Xml.Serialization;
 
 namespace VAB_ValidationModule
 {
@@ -12,7 +13,7 @@ namespace VAB_ValidationModule
 	{
 		public class Place
 		{
-			/// <summary>имена свойств через "/", элемент коллекции - "Item[i]" после имени коллекции; у корня ""</summary>
+			/// <summary>имена свойств через "/", элемент коллекции - "Item[i]" после имени коллекции; у корня ""; путь документа начинается с его корневого элемента (XmlRoot)</summary>
 			public string Path = "";
 			/// <summary>последний объект на пути со свойством DocumentID</summary>
 			public object Document;
@@ -39,7 +40,10 @@ namespace VAB_ValidationModule
 			if (obj == null || obj is string || obj.GetType().IsValueType || places.TryGetValue(obj, out known))
 				return;
 			if (obj.GetType().GetProperty("DocumentID") != null)
-				place = new Place { Path = place.Path, Document = obj };
+			{
+				var root = obj.GetType().GetCustomAttributes(typeof(XmlRootAttribute), false).FirstOrDefault() as XmlRootAttribute;
+				place = new Place { Path = root == null ? place.Path : "/" + root.ElementName, Document = obj };
+			}
 			places.Add(obj, place);
 			var items = obj as IEnumerable;
 			if (items != null)
