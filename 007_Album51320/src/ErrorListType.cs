@@ -57,7 +57,7 @@ namespace Album_5_13_2_0 {
         ///    &lt;/xs:annotation&gt;
         ///&lt;/xs:element&gt;
         ///</comment>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="dateTime")]
         [System.ComponentModel.DescriptionAttribute("Дата направления")]
         public System.DateTime SendDate {
             get {
