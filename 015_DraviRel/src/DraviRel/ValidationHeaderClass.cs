@@ -795,16 +795,14 @@ namespace DraviRel
             get
             {
                 // The first read starts building in the background and returns null. When the
-                // build ends, the change is raised and the next read takes the sequence and closes
-                // the package.
+                // build ends, the change is raised and the next read takes the sequence; the
+                // package stays open until the document is cleared or another header is chosen.
                 if (printFixedDoc == null)
                 {
                     if (xpsDoc != null)
                     {
                         FixedDocumentSequence fds = xpsDoc.GetFixedDocumentSequence();
                         printFixedDoc = fds;
-                        xpsDoc.Close();
-                        xpsDoc = null;
                     }
                     else
                     {
@@ -854,14 +852,25 @@ namespace DraviRel
             set 
             {
                 printFixedDoc = value;
-                // Clearing the document also forgets any package not yet read, so the next read
+                // Clearing the document also closes and forgets the package, so the next read
                 // builds again.
                 if (printFixedDoc == null)
                 {
-                    xpsDoc = null;
+                    ClosePrintPackage();
                 }
                 RaisePropertyChanged(() => PrintFixedDoc);
             }
+        }
+
+        /// <summary>
+        /// Closes the print package and forgets the document without raising a change, so that
+        /// another header can write AKTS_PRINT.xps in its place.
+        /// </summary>
+        internal void ClosePrintPackage()
+        {
+            if (xpsDoc != null) xpsDoc.Close();
+            xpsDoc = null;
+            printFixedDoc = null;
         }
 
         /// <summary>

@@ -60,6 +60,10 @@ namespace DraviRel
                         //выбран новый Selected...
                         if (eHist.PropertyName == "SelectedLoadedValidationHeader")
                         {
+                            // The header left behind releases AKTS_PRINT.xps, which the chosen one
+                            // writes again.
+                            if (validationHeader != null && validationHeader != historyOfAkts.SelectedLoadedValidationHeader)
+                                validationHeader.ClosePrintPackage();
                             validationHeader = historyOfAkts.SelectedLoadedValidationHeader;
                             if (validationHeader != null)
                             {
