@@ -166,7 +166,7 @@ namespace DraviRel
                     }
                 }
 
-                Close();
+                Loaded += (s, ev) => Close();
             }
         }
 
@@ -523,11 +523,12 @@ namespace DraviRel
                         String strStandardOutput = "";
 
                         new_Process.Start();
+                        System.Threading.Tasks.Task<string> errTask = System.Threading.Tasks.Task.Factory.StartNew(() => new_Process.StandardError.ReadToEnd());
+                        strStandardOutput = new_Process.StandardOutput.ReadToEnd();
                         new_Process.WaitForExit();
                         int return_code = new_Process.ExitCode;                        
 
-                        strStandardError = new_Process.StandardError.ReadToEnd();
-                        strStandardOutput = new_Process.StandardOutput.ReadToEnd();
+                        strStandardError = errTask.Result;
 
                         strLogMessage = string.Format("{0}\n{1}", strStandardOutput, strStandardError);
 
