@@ -460,7 +460,14 @@ namespace DraviRel
                     // ValidateObject, the schema annotations and the category matching all run off
                     // the UI thread. Nothing here may touch WPF objects.
                     vresNew = this._main_validation.ValidateObject(this.ObjectToValidate).ToList();
-                    this.FillAnnotationsFromXsdSchema(vresNew);
+                    try
+                    {
+                        this.FillAnnotationsFromXsdSchema(vresNew);
+                    }
+                    catch (InvalidOperationException exc)
+                    {
+                        System.Diagnostics.Trace.WriteLine(exc.Message, "FillAnnotationsFromXsdSchema()");
+                    }
                     ValidationHeaderClass.FillMatchedCategories(
                         vresNew
                         , calcValidationHeader.ConsigneePCATEGORY
@@ -642,7 +649,9 @@ namespace DraviRel
                         // skipped.
                         FileInfo fi = new FileInfo(System.IO.Path.Combine(this.validationInputParams.strXsdAlbumPath,"V"+ver.ToString(),(doc_DocName+".xsd")));
                         if( fi.Exists ) {
-                            xsdSet.Add(null,fi.FullName );
+                            lock( xsdSet ) {
+                                xsdSet.Add(null,fi.FullName );
+                            }
                         }
                     }
                     );
@@ -813,6 +822,7 @@ namespace DraviRel
                     if (wndViewErrorFields != null)
                     {
                         wndViewErrorFields.Close();
+                        wndViewErrorFields = null;
                     }
 
                 }
@@ -953,9 +963,12 @@ namespace DraviRel
                 // The element's own annotation is preferred. The annotation of its type is used as
                 // a fallback.
                 XmlSchemaAnnotation annotation = currentElement.Annotation ?? currentElement.ElementSchemaType.Annotation;
-                IEnumerable<string> texts = annotation.Items.Cast<XmlSchemaDocumentation>()
-                    .SelectMany(ann => ann.Markup, (ann, n) => n.Value);
-                result = texts.Aggregate((a, b) => a + " " + b);
+                if (annotation != null)
+                {
+                    IEnumerable<string> texts = annotation.Items.Cast<XmlSchemaDocumentation>()
+                        .SelectMany(ann => ann.Markup, (ann, n) => n.Value);
+                    result = texts.Aggregate((a, b) => a + " " + b);
+                }
             }
             return result;
         }
