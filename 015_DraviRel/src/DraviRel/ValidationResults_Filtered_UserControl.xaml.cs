@@ -78,7 +78,7 @@ namespace DraviRel
 
         /// <summary>
         /// Each keystroke restarts a 1000 ms delay, so only the last text in a burst of typing
-        /// triggers a refresh.
+        /// in one box triggers a refresh.
         /// </summary>
         private void TextBoxFilter_TextChanged(Object sender, TextChangedEventArgs e)
         {
@@ -86,6 +86,9 @@ namespace DraviRel
             {
                 //остановить его
                 timer.Stop();
+                Tuple<Object, TextChangedEventArgs> pending = timer.Tag as Tuple<Object, TextChangedEventArgs>;
+                if (pending != null && pending.Item1 != sender)
+                    TextBoxFilter_TextChanged_Throttled(pending.Item1, pending.Item2);
             }
             //запомнить изменные аргументы
             timer.Tag = Tuple.Create(sender, e);
