@@ -36,8 +36,8 @@ namespace ResponceMCA
 
 
 
-        static private XNamespace frd = null;
-        static private XNamespace rmca = null;
+        private XNamespace frd = null;
+        private XNamespace rmca = null;
 
         /// <summary>
         /// Sentinel shown as the first entry of each filter list. When it is selected, that filter
@@ -206,7 +206,7 @@ namespace ResponceMCA
                                 // ShortTableName contains that number followed by any one
                                 // character and whitespace. For example, "3. Проверка" matches the
                                 // selection "3".
-                                var m = Regex.Match(shortTableName, String.Format("\\s*{0}.\\s+", SelectedCheck));
+                                var m = Regex.Match(shortTableName, String.Format("\\s*(?<!\\d){0}(?!\\d).\\s+", SelectedCheck));
 
                                 if (!m.Success)
                                     element.Remove();
@@ -245,8 +245,8 @@ namespace ResponceMCA
         private void FillFiltersSource(XElement xelResponseMCA_FreeDoc)
         {
             // The response format is detected from the namespace prefixes declared on the root. If
-            // "frd" is declared it takes precedence over "rmca". These fields are static, so they
-            // are shared by all instances of the control.
+            // "frd" is declared it takes precedence over "rmca". These fields belong to this
+            // instance of the control.
             frd = xelResponseMCA_FreeDoc.Attributes().Where(attr => attr.IsNamespaceDeclaration && attr.Name.LocalName == "frd")
                                         .Select(attr => attr.Value).FirstOrDefault();
 
@@ -413,7 +413,7 @@ namespace ResponceMCA
             // Index 0 of both lists is always the all-values entry, so resetting both shows the
             // whole response. The check filter is reset first, which causes one intermediate
             // rebuild.
-            get { return cmdReset ?? (cmdReset = new DelegateCommand(() => { SelectedCheck = LstChecksFilter[0]; SelectedGood = LstGoodsFilter[0]; })); }
+            get { return cmdReset ?? (cmdReset = new DelegateCommand(() => { if (LstChecksFilter != null) SelectedCheck = LstChecksFilter[0]; if (LstGoodsFilter != null) SelectedGood = LstGoodsFilter[0]; })); }
         }
 
 
