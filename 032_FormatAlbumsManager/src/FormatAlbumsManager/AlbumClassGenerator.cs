@@ -41,7 +41,7 @@ namespace FormatAlbumsManager
             // These names match strArrayAktsBaseDocuments with the .xsd extension added. The
             // comparison is exact and case-sensitive.
             XsdFileParams[] arrAlbumDocuments = currentXsdFileList.Where(i => i.fiFile.Name == "ErrorList.xsd" || i.fiFile.Name == "ESADout_CU.xsd" || i.fiFile.Name == "DTSout_CU.xsd" || i.fiFile.Name == "Contract.xsd" || i.fiFile.Name == "Invoice.xsd" || i.fiFile.Name == "SupplementaryContract.xsd" || i.fiFile.Name == "Inventory.xsd" || i.fiFile.Name == "PassengerCDAdditionalDocument.xsd").ToArray();
-            if (arrAlbumDocuments.Length != currentXsdFileList.Count)
+            if (arrAlbumDocuments.Length != currentXsdFileList.Count && Debugger.IsAttached)
             {
                 Debugger.Break();
             }
@@ -222,14 +222,17 @@ namespace FormatAlbumsManager
         {
             // Markup nodes are joined with single spaces, so two text nodes "A" and "B" give "A
             // B".
-            var q = from ann in annObj.Annotation.Items.Cast<XmlSchemaDocumentation>()
+            if (annObj.Annotation == null)
+            {
+                return String.Empty;
+            }
+            var q = from ann in annObj.Annotation.Items.OfType<XmlSchemaDocumentation>()
                     from n in ann.Markup
                     select new { Value = n.Value };
             String[] q_a = q.Select(a => a.Value).ToArray();
-            // Aggregate throws on an empty sequence, so the node needs at least one documentation
-            // entry with markup. A null Annotation also throws. Cast fails if the annotation holds
-            // appinfo items.
-            return q_a.Aggregate((a, b) => a + " " + b);
+            // A node without documentation markup gives an empty string. Appinfo items are
+            // skipped.
+            return String.Join(" ", q_a);
         }
     }
 }
