@@ -51,6 +51,10 @@ namespace Tests
 
             Assert.All(docs, d => Assert.Null(d.ObjectDocument));
             Assert.Contains("Album_9_9_9", docs[0].ObjectLoadError);
+
+            var noVersion = TestData.LoadDocs(new DocumentDescription { ADocContent = "<Note xmlns='urn:x:Note' DocumentModeID='1'/>" }).Single();
+            Assert.Null(noVersion.ObjectDocument);
+            Assert.Contains("Не найден альбом", noVersion.ObjectLoadError);
         }
 
         [Fact]
@@ -74,7 +78,10 @@ namespace Tests
             dynamic back = FAManager.LoadObjectFromXmlString(doc.ObjectDocument.GetType(), xel.ToString());
             Assert.Equal("ERR-1", (string)back.DocumentID);
             Assert.Null(FAManager.LoadObjectFromXmlString(doc.ObjectDocument.GetType(), "<Other/>"));
+            Assert.Equal("2020-01-15T16:29:00.5+03:00", FAManager.SerializeObject(new Stamp()).Elements().Single().Value);
         }
+
+        public class Stamp { public string EDocDateTime = "2020-01-15T16:29:00.5+03:00"; }
 
         [Fact]
         public void TransformUsesTheTemplateOrSaysThereIsNone()

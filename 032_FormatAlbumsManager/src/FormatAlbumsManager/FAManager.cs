@@ -216,8 +216,8 @@ namespace FormatAlbumsManager
                 XmlSavedDocPart = anon.xelementDoc,
                 ObjectDocument = null,
                 ObjectLoadError = null,
-                AlbumVersion = включена_многоальбомность ? qDocMaxNsVersions[anon.xelementDoc].ToString() :
-                    qDocMaxNsVersions.Select(kv => kv.Value).Max().ToString(),
+                AlbumVersion = включена_многоальбомность ? Convert.ToString(qDocMaxNsVersions[anon.xelementDoc]) :
+                    Convert.ToString(qDocMaxNsVersions.Select(kv => kv.Value).Max()),
             }).ToList();
             return allDocs;
         }
@@ -314,11 +314,12 @@ namespace FormatAlbumsManager
             {
                 string AlbumLoadError = string.Empty;
                 string albumVersion = xmlDoc.AlbumVersion;
-                string albumName = MakeAssemblyAlbumVersionName(albumVersion);
+                // A document without an album version finds no album and gets a load error.
+                string albumName = string.IsNullOrEmpty(albumVersion) ? null : MakeAssemblyAlbumVersionName(albumVersion);
 
                 // Matching uses Contains on the assembly name, so the first loaded assembly whose
                 // name includes "Album_5_13_0" is used.
-                var albumAss = GetAlbumsArray().Where(a => a.GetName().Name.Contains(albumName)).FirstOrDefault();
+                var albumAss = albumName == null ? null : GetAlbumsArray().Where(a => a.GetName().Name.Contains(albumName)).FirstOrDefault();
                 if (albumAss != null)
                 {
                     try
@@ -772,7 +773,7 @@ namespace FormatAlbumsManager
 		/// <param name="xElRoot"></param>
 		private static void FormatTimeFields(XElement xElRoot)
         {
-            string strUtcTimePattern = @"(\d{2}:\d{2}:\d{2})\.\d+\+\d{2}:\d{2}";
+            string strUtcTimePattern = @"^(\d{2}:\d{2}:\d{2})\.\d+\+\d{2}:\d{2}$";
             xElRoot.Descendants().AsParallel().Where(el => !el.HasElements && (el.Name.LocalName.Contains("time") || el.Name.LocalName.Contains("Time")))
                             .Select(el => new
                             {
