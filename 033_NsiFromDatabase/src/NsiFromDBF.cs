@@ -157,6 +157,7 @@ namespace NsiFromDatabase
 							if (!found_field_name_in_table_struct)
 								str_FieldNamesAbsent += ' ' + fieldName[i];
 						}
+						rdr.Close();
 						if(!string.IsNullOrWhiteSpace(str_FieldNamesAbsent))
 							throw new KeyNotFoundException(string.Format("поля{1} не найдены в таблице {0}", tableName, str_FieldNamesAbsent));
 						throw;
