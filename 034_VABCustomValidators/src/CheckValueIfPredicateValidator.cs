@@ -119,7 +119,8 @@ namespace VAB_CustomValidators
                                         {
                                             // A non-string value leaves passed false, so the check
                                             // fails unless Negated is set.
-                                            System.Diagnostics.Debugger.Break();
+                                            if (System.Diagnostics.Debugger.IsAttached)
+                                                System.Diagnostics.Debugger.Break();
                                         }
                                     }
                                 }
@@ -142,7 +143,8 @@ namespace VAB_CustomValidators
                                         }
                                         else
                                         {
-                                            System.Diagnostics.Debugger.Break();
+                                            if (System.Diagnostics.Debugger.IsAttached)
+                                                System.Diagnostics.Debugger.Break();
                                         }
                                     }
                                 }
@@ -163,7 +165,8 @@ namespace VAB_CustomValidators
                                         }
                                         else
                                         {
-                                            System.Diagnostics.Debugger.Break();
+                                            if (System.Diagnostics.Debugger.IsAttached)
+                                                System.Diagnostics.Debugger.Break();
                                         }
                                     }
                                 }
@@ -188,7 +191,8 @@ namespace VAB_CustomValidators
                                         }
                                         else
                                         {
-                                            System.Diagnostics.Debugger.Break();
+                                            if (System.Diagnostics.Debugger.IsAttached)
+                                                System.Diagnostics.Debugger.Break();
                                         }
                                     }
                                 }
@@ -310,7 +314,7 @@ namespace VAB_CustomValidators
                             var fieldVal = currentTarget.GetPropertyOrFieldValue(sFieldName, true);
                             if (fieldVal != null)
                             {
-                                result = result.Replace(String.Format("{{{0}}}", sFieldName), fieldVal.ToString());
+                                result = result.Replace(String.Format("{{{0}}}", sFieldName), fieldVal.ToString().Replace("{", "{{").Replace("}", "}}"));
                             }
                             else
                             {
