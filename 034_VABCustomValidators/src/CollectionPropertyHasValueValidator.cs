@@ -57,9 +57,9 @@ namespace VAB_CustomValidators
 
 			int rFound = 0;
 
-			// A null collection makes this foreach throw; an empty one leaves rFound at 0, so it
+			// A null collection is treated like an empty one: rFound stays at 0, so it
 			// fails unless Negated is set.
-			foreach (object item in objectToValidate) {
+			foreach (object item in objectToValidate ?? new object[0]) {
 				object value;
 				string failureMessage;
 				// The first element whose property cannot be read logs a failure against that
