@@ -94,6 +94,7 @@ namespace Tests
             Assert.Equal("Инвойс: продавец (Seler.Name) и отправитель (Consignor.OrganizationName) не совпадают",
                 Failed(Validate(Envelope.Replace("GLOBAL TRADE CO", "Other Ltd")), "X004", "Invoice", 1).MSHORT);
             Assert.Equal("не найдено Consignor.OrganizationName", Failed(Validate(Envelope.Replace(consignor, "")), "X004", "Invoice", 1).MSHORT);
+            Failed(Validate(Envelope.Replace("<cat_ru:OrganizationName>GLOBAL TRADE CO</cat_ru:OrganizationName>", "")), "X004", "Invoice", 1);
         }
 
         [Fact]

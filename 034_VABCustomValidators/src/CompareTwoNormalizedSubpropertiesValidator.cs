@@ -81,7 +81,8 @@ namespace VAB_CustomValidators
             
             // Если дошли до сюда, значит нормально имеем два объекта для сравнения.
 
-            passed = valToCheckOne.ToString().CustomsNormalize() == valToCheckTwo.ToString().CustomsNormalize();
+            // Null counts as an empty string, as in CompareManyNormalizedSubpropertiesValidator.
+            passed = (valToCheckOne ?? string.Empty).ToString().CustomsNormalize() == (valToCheckTwo ?? string.Empty).ToString().CustomsNormalize();
 
             // Далее выведение результатов с помощью LogValidationResult
             // LogValidationResult добавляет результат проверки к указанному
