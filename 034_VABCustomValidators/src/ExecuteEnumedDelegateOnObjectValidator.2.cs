@@ -64,9 +64,8 @@ namespace VAB_CustomValidators
                 {FunctionList.Заполнение_поля_в_одном_из_документов , (objV, addParam) => { 
                     bool returnV = false;
 
-                    // objV.GetType() runs before the null test below, so a null value throws
-                    // NullReferenceException here rather than returning false.
-                    Type tType = objV.GetType();
+                    // A null value gives a null type here and leads to false below.
+                    Type tType = objV == null ? null : objV.GetType();
                     // addParam holds one or more paths separated by characters outside the class,
                     // such as spaces. '/' stays inside a path, so "A/B C/D" yields two paths. A
                     // null addParam throws from Regex.Matches.
