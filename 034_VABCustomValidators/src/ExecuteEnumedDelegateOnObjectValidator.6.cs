@@ -34,7 +34,7 @@ namespace VAB_CustomValidators
                 // A CurrencyQuantity that is not a string is read as "1". A string that does not
                 // parse leaves the quantity at 0.
                 decimal.TryParse(methodOfCalculationBasis.CurrencyQuantity as string ?? "1", out dealCurrencyQuantity);
-                decimal currencyRate = methodOfCalculationBasis.DealCurrencyRate > 0 ? methodOfCalculationBasis.DealCurrencyRate / dealCurrencyQuantity : 1;
+                decimal currencyRate = dealCurrencyQuantity != 0 && methodOfCalculationBasis.DealCurrencyRate > 0 ? methodOfCalculationBasis.DealCurrencyRate / dealCurrencyQuantity : 1;
                 // The result is the deal amount times the given rate, e.g. 1000 × 75.5 = 75500.
                 result = methodOfCalculationBasis.DealCurrencyAmount * rate;
             }
