@@ -46,8 +46,10 @@ namespace VAB_CustomValidators.FullValidationLogging
                     CultureInfo culture = base.Culture ?? CultureInfo.CurrentCulture;
                     // The cast assumes the converted type implements IComparable. A type that does
                     // not fails here, when the validator is created.
-                    lowerBound = (IComparable)converter.ConvertFromString( null, culture, this.LowerBound );
-                    upperBound = (IComparable)converter.ConvertFromString( null, culture, this.UpperBound );
+                    if( base.LowerBoundType != RangeBoundaryType.Ignore )
+                        lowerBound = (IComparable)converter.ConvertFromString( null, culture, this.LowerBound );
+                    if( base.UpperBoundType != RangeBoundaryType.Ignore )
+                        upperBound = (IComparable)converter.ConvertFromString( null, culture, this.UpperBound );
                 }
             }
 
