@@ -19,10 +19,10 @@ namespace VAB_CustomValidators
 
             string strRet = strEnPath; // если структура не соответствует, то вторым шагом обрабатываем результат - "НЕ НАЙДЕН:" + strEnPath
 
-            // The first alternative takes the name after a namespace prefix, the second a bare
+            // The first alternative takes the namespace prefix of the leading name, the second a bare
             // leading name; only one group is ever filled, so joining both gives the matched name.
-            // Example: "/ESADout_CU:ESADout_CUGTDID/GTDItems" yields "ESADout_CUGTDID".
-            string strRx = @"^/*\w+:(\w+)|^/*(\w+)";
+            // Example: "/ESADout_CU:ESADout_CUGTDID/GTDItems" yields "ESADout_CU".
+            string strRx = @"^/*(\w+):\w+|^/*(\w+)";
             Match match = Regex.Match(strEnPath, strRx);
             if (match.Success)
             {
