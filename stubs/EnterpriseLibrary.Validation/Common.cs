@@ -1,4 +1,4 @@
-// Stands in for the Enterprise Library Common configuration types that 034 uses: ConfigurationElementTypeAttribute,
+// Stands in for the Enterprise Library Common configuration types that VAB_CustomValidators uses: ConfigurationElementTypeAttribute,
 // NamedConfigurationElement, NamedElementCollection<T> and the design-time attributes.
 using System;
 using System.Collections.Generic;

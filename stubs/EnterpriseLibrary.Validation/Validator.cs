@@ -1,5 +1,5 @@
 // Stands in for the Enterprise Library Validation block's core types: Validator, Validator<T>, ValidationResults,
-// ValidationResult and IValidatorDescriptor. Written from the callers in 034 VAB_CustomValidators.
+// ValidationResult and IValidatorDescriptor. Written from the callers in VAB_CustomValidators.
 using System;
 using System.Collections;
 using System.Collections.Generic;
