@@ -92,7 +92,7 @@ namespace Album_5_13_2_0 {
         private string documentModeIDField;
         
         public InventoryType() {
-            this.numberOfInventField = ((decimal)(1m));
+            this.numberOfInventField = 1m;
             this.documentModeIDField = "1006003E";
         }
         
