@@ -41,7 +41,7 @@ namespace VAB_CustomValidators
         [ResourceDisplayName(typeof(Properties.Resources), "CompareManyNormalizedSubpropertiesValidatorData_PropertiesCollectionDisplayName")]
         [ConfigurationProperty(SubpropertiesCollectionPropertyName,
             IsRequired = false)]
-        [MyConfigurationCollectionAttribute(typeof(MyNodeConfigElementCollection))]
+        [ConfigurationCollectionAttribute(typeof(MyNodeConfigElementCollection))]
         public MyNodeConfigElementCollection PropertiesCollection
         {
             // The collection is optional. When it is absent the configuration system still
