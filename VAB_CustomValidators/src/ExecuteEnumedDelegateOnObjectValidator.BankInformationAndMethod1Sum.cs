@@ -12,7 +12,7 @@ namespace VAB_CustomValidators
 {
     public partial class ExecuteEnumedDelegateOnObjectValidator : ValueValidator
     {
-        private IEnumerable<object> getContracts(dynamic objV)
+        private IEnumerable<object> getBankInformation(dynamic objV)
         {
             return (IEnumerable<object>)objV.SupplementaryContract.ForeignPerson.BankInformation;
         }

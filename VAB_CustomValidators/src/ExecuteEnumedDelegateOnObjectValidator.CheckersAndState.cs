@@ -10,23 +10,23 @@ namespace VAB_CustomValidators
     public partial class ExecuteEnumedDelegateOnObjectValidator : ValueValidator
     {
         #region Ф-ции для выполнения делегата. Для большинства вабсисек.
-        private bool G004_asChecker(ab<DateTime, string> el)
+        private bool G004_asChecker(DocumentDateNumber<DateTime, string> el)
         {
             // Reads the fields i and dts_docs, so both must be set before this runs. A match needs
             // the same date and the same number, and an i outside the list throws.
             return el.d == dts_docs[i].d && el.n == dts_docs[i].n;
         }
-        private bool K164_asChecker(ab<DateTime, string> el)
+        private bool K164_asChecker(DocumentDateNumber<DateTime, string> el)
         {
             return el.d == dts_docs[i].d && el.n == dts_docs[i].n;
         }
-        private bool G012_2_asChecker(u<object, int> doc)
+        private bool G012_2_asChecker(G012_2Document<object, int> doc)
         {
             // Bound at runtime through dynamic, so an object without PresentedDocumentModeCode
             // throws instead of returning false.
             return ((doc.o as dynamic).PresentedDocumentModeCode == docmodecode);
         }
-        private bool G999_asChecker(ac<object, object> a)
+        private bool G999_asChecker(G999Document<object, object> a)
         {
             return ((a.doc as dynamic).PresentedDocumentModeCode == docmodecode);
         }
@@ -75,7 +75,7 @@ namespace VAB_CustomValidators
         /// <summary>
         /// These fields carry values from the caller into the parameterless-style checkers above.
         /// </summary>
-        private List<ab<DateTime, string>> dts_docs;
+        private List<DocumentDateNumber<DateTime, string>> dts_docs;
         private int i;
         private DateTime date_G072;
         private string[] terms19;

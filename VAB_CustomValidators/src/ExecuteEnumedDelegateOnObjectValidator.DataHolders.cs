@@ -6,25 +6,25 @@ namespace VAB_CustomValidators
     /// <summary>
     /// A document's date and number.
     /// </summary>
-    internal sealed class ab<T1, T2>
+    internal sealed class DocumentDateNumber<T1, T2>
     {
         public T1 d;
         public T2 n;
     }
 
-    internal sealed class u<T1, T2>
+    internal sealed class G012_2Document<T1, T2>
     {
         public T1 o;
     }
 
-    internal sealed class ac<T1, T2>
+    internal sealed class G999Document<T1, T2>
     {
         public T1 doc;
     }
 
     public partial class ExecuteEnumedDelegateOnObjectValidator : ValueValidator
     {
-        private sealed partial class aq
+        private sealed partial class G072IntervalFilter
         {
             public DateTime date_G072;
         }

@@ -218,13 +218,13 @@ namespace VAB_CustomValidators
 
 
                                             //только нужный тип документа
-                                            var dp_netenedAsString = kvalRowData["PRIZNAK"];
+                                            var priznak = kvalRowData["PRIZNAK"];
                                             // PRIZNAK limits a row to a declaration type in G011:
                                             // 0 means any, 1 means ЭК only, 2 means ИМ only, 3
                                             // means ИМ or ЭК. Unknown codes skip the row. The
                                             // `break`s leave only the switch, and the `continue`s
                                             // go to the next row.
-                                            switch (dp_netenedAsString)
+                                            switch (priznak)
                                             {
                                                 case "0":
                                                     break;
@@ -269,10 +269,10 @@ namespace VAB_CustomValidators
 
                                             bool canCharsCheck = false;
 
-                                            string dp_netenedAsString2 = kvalRowData["P_DOP"];
+                                            string pDop = kvalRowData["P_DOP"];
                                             // Any P_DOP other than "0", including null, requires a
                                             // matching D44_M_TN row.
-                                            if(dp_netenedAsString2 != "0")
+                                            if(pDop != "0")
                                             { // 1 2 3
                                                                                                                     
                                                 // A "\0" separator joins G441 and G33 into one key,

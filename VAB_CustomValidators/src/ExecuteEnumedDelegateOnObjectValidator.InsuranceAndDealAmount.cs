@@ -19,22 +19,22 @@ namespace VAB_CustomValidators
         /// insurance charges divided by the rate of the payment at position "19". Any missing
         /// member or failed cast yields 0.
         /// </summary>
-        private static decimal CalculateInsuranceChargesDES(dynamic flyid)
+        private static decimal CalculateInsuranceChargesDES(dynamic dts)
         {
-            decimal dealNetAmountDES = 0;
+            decimal currencyRatePerUnit = 0;
             try
             {
-                dynamic item = ((IEnumerable<dynamic>)flyid.DTSCurrencyPayment).FirstOrDefault(
+                dynamic item = ((IEnumerable<dynamic>)dts.DTSCurrencyPayment).FirstOrDefault(
                     cp => cp.PositionsNumber == "19");
                 // The quantity defaults to 1, so a missing quantity leaves the rate undivided;
                 // e.g. rate 92.5 for 100 units gives 0.925.
-                decimal currencyRate = 1;
+                decimal currencyQuantity = 1;
                 try
                 {
-                    currencyRate = (decimal)item.CurrencyQuantity;
+                    currencyQuantity = (decimal)item.CurrencyQuantity;
                 }
                 catch { }
-                dealNetAmountDES = (decimal)item.CurrencyRate / currencyRate;
+                currencyRatePerUnit = (decimal)item.CurrencyRate / currencyQuantity;
             }
             catch { }
 
@@ -43,8 +43,8 @@ namespace VAB_CustomValidators
             // at 0.
             try
             {
-                insuranceChargesDES = flyid.DTS_CUCustomsCostCalculation.Item.Method1AdditionalSum.InsuranceCharges
-                    / dealNetAmountDES;
+                insuranceChargesDES = dts.DTS_CUCustomsCostCalculation.Item.Method1AdditionalSum.InsuranceCharges
+                    / currencyRatePerUnit;
             }
             catch { }
 
@@ -54,12 +54,12 @@ namespace VAB_CustomValidators
         /// <summary>
         /// Returns 0 when any member along the path is missing or not convertible to decimal.
         /// </summary>
-        private static decimal GetDealNationalAmount(dynamic flyid)
+        private static decimal GetDealNationalAmount(dynamic dts)
         {
             decimal dealNationalAmount = 0;
             try
             {
-                dealNationalAmount = flyid.DTS_CUCustomsCostCalculation.Item.Method1CalculationBasis.DealNationalAmount;
+                dealNationalAmount = dts.DTS_CUCustomsCostCalculation.Item.Method1CalculationBasis.DealNationalAmount;
             }
             catch { }
 

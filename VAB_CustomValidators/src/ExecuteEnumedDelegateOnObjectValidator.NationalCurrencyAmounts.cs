@@ -9,55 +9,55 @@ namespace VAB_CustomValidators
         /// Returns GCost times CurrencyRate, or 0 when either member is missing or the product
         /// cannot be computed, because every exception is swallowed.
         /// </summary>
-        private static decimal jj(dynamic Invoice)
+        private static decimal GetInvoiceNationalAmount(dynamic invoice)
         {
-            var txt_qtntytotal = 0m;
+            var invoiceNationalAmount = 0m;
             try
             {
-                txt_qtntytotal = Invoice.GCost * Invoice.CurrencyRate;
+                invoiceNationalAmount = invoice.GCost * invoice.CurrencyRate;
             }
             catch
             {
             }
-            return txt_qtntytotal;
+            return invoiceNationalAmount;
         }
-        private static decimal jt(dynamic cp)
+        private static decimal GetPaymentNationalAmount(dynamic cp)
         {
-            decimal num1 = 0.0M;
+            decimal nationalAmount = 0.0M;
             // The divisor defaults to 1 so that a missing or unconvertible CurrencyQuantity leaves
             // the amount times the rate unchanged.
-            decimal num2 = 1M;
+            decimal currencyQuantity = 1M;
             try
             {
                 // This is in its own try, so a bad quantity falls back to 1 and does not zero the
                 // whole result.
-                num2 = (decimal)cp.CurrencyQuantity;
+                currencyQuantity = (decimal)cp.CurrencyQuantity;
             }
             catch
             {
             }
             try
             {
-                var num3 = (decimal)cp.CurrencyAmount;
+                var currencyAmount = (decimal)cp.CurrencyAmount;
                 var currencyRate = (decimal)cp.CurrencyRate;
-                var num4 = num2;
+                var num4 = currencyQuantity;
                 // The rate is divided before multiplying, e.g. amount 200, rate 3, quantity 100
                 // gives 200 * 0.03 = 6. A zero quantity throws, which is caught, so the result
                 // stays 0.
-                num1 = num3 * (currencyRate / num4);
+                nationalAmount = currencyAmount * (currencyRate / num4);
             }
             catch
             {
             }
-            return num1;
+            return nationalAmount;
         }
-        private static decimal jv(dynamic cp)
+        private static decimal GetPaymentNationalAmount2(dynamic cp)
         {
-            decimal num1 = 0.0M;
-            decimal num2 = 1M;
+            decimal nationalAmount = 0.0M;
+            decimal currencyQuantity = 1M;
             try
             {
-                num2 = (decimal)cp.CurrencyQuantity;
+                currencyQuantity = (decimal)cp.CurrencyQuantity;
             }
             catch
             {
@@ -66,23 +66,24 @@ namespace VAB_CustomValidators
             {
                 var currencyAmount = (decimal)cp.CurrencyAmount;
                 var currencyRate = (decimal)cp.CurrencyRate;
-                var num3 = num2;
-                num1 = currencyAmount * (currencyRate / num3);
+                var num3 = currencyQuantity;
+                nationalAmount = currencyAmount * (currencyRate / num3);
             }
             catch
             {
             }
-            return num1;
+            return nationalAmount;
         }
-        private static decimal jx(dynamic cp)
+        private static decimal GetPaymentNationalAmount3(dynamic cp)
         {
-            // Same rules as jt: 0 on any failure and a divisor of 1 when the quantity is unusable.
-            var num1 = 0.0M;
-            var num2 = 1M;
+            // Same rules as GetPaymentNationalAmount: 0 on any failure and a divisor of 1 when the
+            // quantity is unusable.
+            var nationalAmount = 0.0M;
+            var currencyQuantity = 1M;
 
             try
             {
-                num2 = (decimal)cp.CurrencyQuantity;
+                currencyQuantity = (decimal)cp.CurrencyQuantity;
             }
             catch
             {
@@ -91,13 +92,13 @@ namespace VAB_CustomValidators
             {
                 var currencyAmount = (decimal)cp.CurrencyAmount;
                 var currencyRate = (decimal)cp.CurrencyRate;
-                var num3 = num2;
-                num1 = currencyAmount * (currencyRate / num3);
+                var num3 = currencyQuantity;
+                nationalAmount = currencyAmount * (currencyRate / num3);
             }
             catch
             {
             }
-            return num1;
+            return nationalAmount;
         }
     }
 }

@@ -14,7 +14,7 @@ namespace VAB_CustomValidators
 {
 	public partial class ExecuteEnumedDelegateOnObjectValidator : ValueValidator
 	{
-		private sealed partial class aq
+		private sealed partial class G072IntervalFilter
 		{
 			/// <summary>
 			/// Strict comparison on both ends: a date equal to either bound counts as outside the
