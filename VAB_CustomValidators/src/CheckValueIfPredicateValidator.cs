@@ -22,15 +22,15 @@ namespace VAB_CustomValidators
         /// </summary>
         private string predicateExpression;
         private string propertyValue;
-        private EnumCheckValueKind сheckValueKind;
+        private EnumCheckValueKind checkValueKind;
 
-        public CheckValueIfPredicateValidator(string predicateExpression, string propertyValue, EnumCheckValueKind сheckValueKind,
+        public CheckValueIfPredicateValidator(string predicateExpression, string propertyValue, EnumCheckValueKind checkValueKind,
                                     string messageTemplate, string tag, bool negated)
             : base(messageTemplate, tag, negated)
         {
             this.PredicateExpression = predicateExpression;
             this.PropertyValue = propertyValue;
-            this.CheckValueKind = сheckValueKind;
+            this.CheckValueKind = checkValueKind;
         }
 
         /// <summary>
@@ -56,8 +56,8 @@ namespace VAB_CustomValidators
         /// </summary>
         public EnumCheckValueKind CheckValueKind
         {
-            get { return this.сheckValueKind; }
-            set { this.сheckValueKind = value; }
+            get { return this.checkValueKind; }
+            set { this.checkValueKind = value; }
         }
 
         //---------------------------------------------

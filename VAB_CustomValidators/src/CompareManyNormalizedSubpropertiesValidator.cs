@@ -97,15 +97,15 @@ namespace VAB_CustomValidators
                                 CurSubpropertyForException = m.Groups[1].Value;
                             }
 
-                            var s1 = ReflectorUtil.XPathToPropertyPath(CurSubpropertyForException);
+                            var propertyPath = ReflectorUtil.XPathToPropertyPath(CurSubpropertyForException);
 
                             if (IsRootPath)
                             {
-                                valToCheck = objectToValidateRoot.FollowPropertyPath(s1);
+                                valToCheck = objectToValidateRoot.FollowPropertyPath(propertyPath);
                             }
                             else
                             {
-                                valToCheck = objectToValidate.FollowPropertyPath(s1);
+                                valToCheck = objectToValidate.FollowPropertyPath(propertyPath);
                             }
                         }
 
