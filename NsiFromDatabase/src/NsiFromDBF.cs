@@ -99,9 +99,7 @@ namespace NsiFromDatabase
 
 		public bool Exists(object objValue, string fieldName, string tableName)
 		{
-			var oo = new object[] { objValue };
-			bool found = ExistsTuple(oo, new[] { fieldName }, tableName);
-			return found;
+			return ExistsTuple(new object[] { objValue }, new[] { fieldName }, tableName);
 		}
 		public bool ExistsTuple(object[] objValue, string[] fieldName, string tableName)
 		{
@@ -182,9 +180,8 @@ namespace NsiFromDatabase
 			string result = null;
 			if (Conn.State == ConnectionState.Open)
 			{
-				string sql_select_str = sql_str;
 				DbCommand comm = Conn.CreateCommand();
-				comm.CommandText = sql_select_str;
+				comm.CommandText = sql_str;
 				object objresult = null;
 				try
 				{
@@ -193,8 +190,7 @@ namespace NsiFromDatabase
 					// method returns null for them.
 					if (objresult != null && objresult is string)
 					{
-						string res = From866(objresult as string);
-						result = res;
+						result = From866(objresult as string);
 					}
 				}
 				catch (DbException dbex)
@@ -213,7 +209,6 @@ namespace NsiFromDatabase
 			Encoding encWin1251 = Encoding.GetEncoding(1251);
 			Encoding encDos866 = Encoding.GetEncoding(866);
 			string res = String.Empty;
-			int iMax = result.Length;
 			// Each character is reinterpreted through its two UTF-16 bytes, so text the driver
 			// decoded with the wrong code page is mapped back to Cyrillic letters.
 			foreach (char ch in result.ToArray())
@@ -250,10 +245,7 @@ namespace NsiFromDatabase
 				{
 					string ResultUnicode = encDos866.GetString(arrCh);
 					char ch866 = ResultUnicode[0];
-					string ResultUnicode2 = encWin1251.GetString(arrCh);
-					char ch1251 = ResultUnicode2[0];
 					string ch1251_866 = encDos866.GetString(windows1251);
-					string ch866_1251 = encWin1251.GetString(dos866);
 					if (tr_ntx != '\0')
 					{
 						res += tr_ntx;
@@ -315,8 +307,7 @@ namespace NsiFromDatabase
 			}
 			// Distinct is needed because different raw rows can become equal after trimming and
 			// conversion. RecordFilterFunc is not applied.
-			var result = new HashSet<string>(values_list.Distinct());
-			return result;
+			return new HashSet<string>(values_list.Distinct());
 		}
 	}
 }

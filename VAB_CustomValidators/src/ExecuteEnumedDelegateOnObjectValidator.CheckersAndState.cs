@@ -32,8 +32,7 @@ namespace VAB_CustomValidators
         }
         private bool n13_1B_M_asChecker(object id)
         {
-            bool cond1 = (id as dynamic).InvDocCode == strDocCode;
-            return cond1;
+            return (id as dynamic).InvDocCode == strDocCode;
         }
         private int G011_108_asSelector(dynamic g)
         {
@@ -50,20 +49,17 @@ namespace VAB_CustomValidators
         }
         private bool n15_1B_M_asChecker(object id)
         {
-            bool cond1 = (id as dynamic).InvDocCode == strDocCode;
-            return cond1;
+            return (id as dynamic).InvDocCode == strDocCode;
         }
         private bool C1C_asChecker(object t)
         {
-            string[] b = terms19;
             // A code that is null or not a string becomes null, so it only matches if terms19
             // holds null. A null terms19 throws.
-            return b.Contains((t as dynamic).DeliveryTermsStringCode as string);
+            return terms19.Contains((t as dynamic).DeliveryTermsStringCode as string);
         }
         private bool C2C_asChecker(object t)
         {
-            string[] b = terms19;
-            return b.Contains((t as dynamic).DeliveryTermsStringCode as string);
+            return terms19.Contains((t as dynamic).DeliveryTermsStringCode as string);
         }
 
         #endregion

@@ -150,8 +150,7 @@ namespace VAB_CustomValidators
                             }
 
                             //разбираем дополнительные параметры
-                            var pathsObj = addParam;
-                            var paramsValues = String_Extensions.RecursiveFindParams(val2, pathsObj).ToDictionary(kv => kv.Key, kv => kv.Value);
+                            var paramsValues = String_Extensions.RecursiveFindParams(val2, addParam).ToDictionary(kv => kv.Key, kv => kv.Value);
 
                             // Exactly four found parameters are required. With the default string,
                             // that means all of G441, G33, G011 and G072 must resolve.

@@ -40,11 +40,10 @@ namespace VAB_CustomValidators
             {
                 var currencyAmount = (decimal)cp.CurrencyAmount;
                 var currencyRate = (decimal)cp.CurrencyRate;
-                var num4 = currencyQuantity;
                 // The rate is divided before multiplying, e.g. amount 200, rate 3, quantity 100
                 // gives 200 * 0.03 = 6. A zero quantity throws, which is caught, so the result
                 // stays 0.
-                nationalAmount = currencyAmount * (currencyRate / num4);
+                nationalAmount = currencyAmount * (currencyRate / currencyQuantity);
             }
             catch
             {
@@ -66,8 +65,7 @@ namespace VAB_CustomValidators
             {
                 var currencyAmount = (decimal)cp.CurrencyAmount;
                 var currencyRate = (decimal)cp.CurrencyRate;
-                var num3 = currencyQuantity;
-                nationalAmount = currencyAmount * (currencyRate / num3);
+                nationalAmount = currencyAmount * (currencyRate / currencyQuantity);
             }
             catch
             {
@@ -92,8 +90,7 @@ namespace VAB_CustomValidators
             {
                 var currencyAmount = (decimal)cp.CurrencyAmount;
                 var currencyRate = (decimal)cp.CurrencyRate;
-                var num3 = currencyQuantity;
-                nationalAmount = currencyAmount * (currencyRate / num3);
+                nationalAmount = currencyAmount * (currencyRate / currencyQuantity);
             }
             catch
             {

@@ -24,8 +24,7 @@ namespace VAB_CustomValidators
 			{
 				DateTime date_from = NsiFromDb.ParseXBaseDate(rec.GetString("DATA"));
 				DateTime date_to = NsiFromDb.ParseXBaseDate(rec.GetString("DATA1"));
-				bool isInInterval = date_from < date_G072 && date_G072 < date_to;
-				return isInInterval;
+				return date_from < date_G072 && date_G072 < date_to;
 			}
 		}
 

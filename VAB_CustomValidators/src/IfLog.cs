@@ -20,7 +20,7 @@ namespace VAB_CustomValidators
         /// </summary>
         public static void AddTrueResult(string strTagToFindInIfBlock)
         {
-            var val = DictIfTestResults.AddOrUpdate(strTagToFindInIfBlock, true, (key, OldValue) => true);
+            DictIfTestResults.AddOrUpdate(strTagToFindInIfBlock, true, (key, OldValue) => true);
         }
 
         /// <summary>

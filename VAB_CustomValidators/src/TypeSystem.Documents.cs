@@ -46,8 +46,7 @@ namespace VAB_CustomValidators
 				// Union drops repeats by Equals, so a document reached through two properties
 				// appears once. Single values come before array elements.
 				var unionValidations = propObj1.Union(docList).ToArray();
-				object[] ooo = unionValidations.ToArray();
-				al = new ArrayList(ooo);
+				al = new ArrayList(unionValidations);
 
 				if (al.Count == 0)
 				{
