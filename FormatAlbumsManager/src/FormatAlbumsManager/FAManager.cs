@@ -352,9 +352,7 @@ namespace FormatAlbumsManager
         {
             object oDocRet = null;
 
-            var qd = qDocs;
-
-            var lstAllDocs = qd.Where(doc => doc.DocName == strDocName && doc.ObjectDocument != null).ToArray();
+            var lstAllDocs = qDocs.Where(doc => doc.DocName == strDocName && doc.ObjectDocument != null).ToArray();
 
             XmlDocClass xmlDocRet = null;
 
@@ -407,8 +405,7 @@ namespace FormatAlbumsManager
         /// </summary>
         public static object[] GetDocumentArray(string strDocName, IEnumerable<XmlDocClass> qDocs, object excludeObject = null)
         {
-            var qd = qDocs;
-            var objArrayRet = qd
+            var objArrayRet = qDocs
                 .Where(doc => doc.DocName == strDocName && doc.ObjectDocument != null && doc.ObjectDocument != excludeObject)
                 .OrderByDescending(doc => doc.DocDateTime)
                 .Select(doc => doc.ObjectDocument).ToArray();
@@ -1014,10 +1011,9 @@ namespace FormatAlbumsManager
                                                     .Where(a => a.att.ElementName == el.Name)
                                                     .Select(a => a.p).FirstOrDefault();
 
-                            var prp = prop;
-                            if (prp != null)
+                            if (prop != null)
                             {
-                                DescriptionAttribute desc = prp.GetCustomAttributes(typeof(DescriptionAttribute), false).Cast<DescriptionAttribute>().FirstOrDefault();
+                                DescriptionAttribute desc = prop.GetCustomAttributes(typeof(DescriptionAttribute), false).Cast<DescriptionAttribute>().FirstOrDefault();
                                 if (desc != null)
                                 {
                                     string annotation = desc.Description;
@@ -1025,7 +1021,7 @@ namespace FormatAlbumsManager
                                 }
                                 else
                                 {
-                                    DisplayNameAttribute dispName = prp.GetCustomAttributes(typeof(DisplayNameAttribute), false).Cast<DisplayNameAttribute>().FirstOrDefault();
+                                    DisplayNameAttribute dispName = prop.GetCustomAttributes(typeof(DisplayNameAttribute), false).Cast<DisplayNameAttribute>().FirstOrDefault();
                                     if (dispName != null)
                                     {
                                         string annotation = dispName.DisplayName;
