@@ -110,7 +110,7 @@ namespace DraviRel
                 // The TextBox lives in the header template, so TemplatedParent is the column
                 // header.
                 DataGridColumn dgColumn = dgcHeader.Column;
-                sHeader = (string)dgColumn.SortMemberPath;
+                sHeader = dgColumn.SortMemberPath;
                 if (sHeader != null)
                 {
                     //Добавляем в словарь столбец и значение фильтра по которому он будет осуществляться.
