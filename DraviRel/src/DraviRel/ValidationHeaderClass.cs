@@ -917,8 +917,8 @@ namespace DraviRel
                         // The template is found by a part of the resource name; if none matches,
                         // the name is null and opening the stream fails, which the catch below
                         // turns into an error page.
-                        var noidea = resourceNames.FirstOrDefault(resName => resName.Contains(".AKTS_Header_to_Print."));
-                        using (Stream stream = thisAssembly.GetManifestResourceStream(noidea))
+                        var templateResourceName = resourceNames.FirstOrDefault(resName => resName.Contains(".AKTS_Header_to_Print."));
+                        using (Stream stream = thisAssembly.GetManifestResourceStream(templateResourceName))
                         using (XmlReader xmlReader = XmlReader.Create(stream))
                         using (XmlWriter writer = xDocFlowDoc.CreateWriter())
                         using (XmlReader xReader = xe.CreateReader())
