@@ -156,7 +156,7 @@ namespace DraviRel
         /// </summary>
         private void DataGrid_AutoGeneratingColumn(Object sender, DataGridAutoGeneratingColumnEventArgs e)
         {
-            Attr3 _displayNameAttr = GetPropertyDisplayName(e.PropertyDescriptor);
+            PropertyDisplayInfo _displayNameAttr = GetPropertyDisplayName(e.PropertyDescriptor);
             string sDisplayName = _displayNameAttr.DisplayName;
             if (!string.IsNullOrEmpty(sDisplayName))
             {
@@ -171,9 +171,9 @@ namespace DraviRel
         /// Collects display name, category and description from a PropertyDescriptor; for a
         /// PropertyInfo only the display name is read. Fields not found stay null.
         /// </summary>
-        internal static Attr3 GetPropertyDisplayName(Object descriptor)
+        internal static PropertyDisplayInfo GetPropertyDisplayName(Object descriptor)
         {
-            Attr3 _displayNameAttr = new Attr3();
+            PropertyDisplayInfo _displayNameAttr = new PropertyDisplayInfo();
             PropertyDescriptor pd = descriptor as PropertyDescriptor;
             if (pd != null)
             {
@@ -221,7 +221,7 @@ namespace DraviRel
             return _displayNameAttr;
         }
 
-        internal class Attr3
+        internal class PropertyDisplayInfo
         {
             public string DisplayName { get; set; }
             public string Category { get; set; }
