@@ -1253,12 +1253,12 @@ namespace DraviRel
 
             ValidationResult_ViewModel vm = new ValidationResult_ViewModel(validationInputParams, actsDocs);
             // полная история АКТС по данному ESAD_No
-            string pathToAKTSHistoryXml = ValidationResult_ViewModel.LoadXmlHistoryFile(validationInputParams.pathToHistoryDir);
+            string aktsHistoryXml = ValidationResult_ViewModel.LoadXmlHistoryFile(validationInputParams.pathToHistoryDir);
             object objAktsHistory = null;
             try {
                 // A missing or unreadable history is ignored, and the empty history created in the
                 // constructor stays in place.
-                objAktsHistory = FAManager.LoadObjectFromXmlString(typeof(AKTS_History), pathToAKTSHistoryXml);
+                objAktsHistory = FAManager.LoadObjectFromXmlString(typeof(AKTS_History), aktsHistoryXml);
             }
             catch { }
             if (objAktsHistory != null && objAktsHistory is AKTS_History)
