@@ -174,8 +174,8 @@ namespace FormatAlbumsManager
                     // annotation text. Conflicting texts leave the type without one.
                     if (arrAnn.Length == 1)
                     {
-                        CodePrimitiveExpression ptrue = new CodePrimitiveExpression(arrAnn[0]);
-                        codeType.CustomAttributes.Add(new CodeAttributeDeclaration("System.ComponentModel.Description", new CodeAttributeArgument(ptrue)));
+                        CodePrimitiveExpression descriptionValue = new CodePrimitiveExpression(arrAnn[0]);
+                        codeType.CustomAttributes.Add(new CodeAttributeDeclaration("System.ComponentModel.Description", new CodeAttributeArgument(descriptionValue)));
                     }
                     foreach (System.CodeDom.CodeTypeMember member in codeType.Members)
                     {
@@ -195,8 +195,8 @@ namespace FormatAlbumsManager
                                 // matching elements agree.
                                 if (arrAnn.Length == 1)
                                 {
-                                    CodePrimitiveExpression ptrue = new CodePrimitiveExpression(elq1.First().annotation);
-                                    member.CustomAttributes.Add(new CodeAttributeDeclaration("System.ComponentModel.Description", new CodeAttributeArgument(ptrue)));
+                                    CodePrimitiveExpression descriptionValue = new CodePrimitiveExpression(elq1.First().annotation);
+                                    member.CustomAttributes.Add(new CodeAttributeDeclaration("System.ComponentModel.Description", new CodeAttributeArgument(descriptionValue)));
                                 }
                             }
                             else
