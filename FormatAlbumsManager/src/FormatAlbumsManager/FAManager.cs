@@ -547,21 +547,21 @@ namespace FormatAlbumsManager
         {
             object ret = null;
             string assemblyVersionName = MakeAssemblyAlbumVersionName(albumVer);
-            var assss = GetAlbumsArray().Where(ass => ass.FullName.Contains(assemblyVersionName)).ToArray();
-            var assb = (from ass in assss
+            var albumAssemblies = GetAlbumsArray().Where(ass => ass.FullName.Contains(assemblyVersionName)).ToArray();
+            var matchingTypes = (from ass in albumAssemblies
                         from t in ass.GetTypes()
                         select new { ass = ass, t = t }
             ).Where(a => a.t.Name == ClassName)
             .Select(a => a.t)
             .ToArray();
 
-            if (assb.Length == 1)
+            if (matchingTypes.Length == 1)
             {
-                ret = Activator.CreateInstance(assb[0]);
+                ret = Activator.CreateInstance(matchingTypes[0]);
             }
             else
             {
-                throw new InvalidOperationException(String.Format("Для типа {1} альбома {2} найдено {0} вариантов! Должен быть только ОДИН!", (assb.Length), ClassName, albumVer));
+                throw new InvalidOperationException(String.Format("Для типа {1} альбома {2} найдено {0} вариантов! Должен быть только ОДИН!", (matchingTypes.Length), ClassName, albumVer));
             }
             return ret;
         }
@@ -833,7 +833,7 @@ namespace FormatAlbumsManager
             Action<System.Xml.Xsl.XslCompiledTransform, string> MakeTransformationAction = null)
         {
             string HtmlWrapped = "<HTML><meta http-equiv='Content-Type' content='text/html; charset=utf-8'><body>{0}</body></HTML>";
-            var pvm = string.Empty;
+            var htmlResult = string.Empty;
 
             if (!String.IsNullOrEmpty(XSLT_Path)) // если определен путь к XSLT файлу - применяем его
             {
@@ -853,12 +853,12 @@ namespace FormatAlbumsManager
                         xslTrans.Transform(xDocReader,
                             null,
                             ms);
-                        pvm = ms.ToString();
+                        htmlResult = ms.ToString();
                     }
                 }
                 catch (Exception ex)
                 {
-                    pvm = string.Format(HtmlWrapped, ex.Message);
+                    htmlResult = string.Format(HtmlWrapped, ex.Message);
                 }
             }
             else
@@ -874,9 +874,9 @@ namespace FormatAlbumsManager
                 {
                     errorMessage = exx.Message;
                 }
-                pvm = string.Format(HtmlWrapped, errorMessage);
+                htmlResult = string.Format(HtmlWrapped, errorMessage);
             }
-            return pvm;
+            return htmlResult;
         }
 
         /// <summary>
